@@ -1,0 +1,122 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using GraphDrawer.GraphProvider;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+
+namespace GraphDrawer
+{
+    public partial class ComplexNetGenerator : UserControl
+    {
+        /// <summary>
+        /// Filled in parameter order, so entry i belongs to the i-th parameter row in the panel.
+        /// </summary>
+        ArrayOfString parametersTypes;
+
+        public ComplexNetGenerator()
+        {
+            InitializeComponent();
+
+            GraphProviderServiceSoapClient generatorSl = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+            generatorSl.GetAvailableMethodsOfGeneratorCompleted +=new EventHandler<GetAvailableMethodsOfGeneratorCompletedEventArgs>(c_GetAvailableMethodsOfGeneratorCompleted);
+            generatorSl.GetAvailableMethodsOfGeneratorAsync();
+        }
+
+        /// <summary>
+        /// Nothing is selected at first, so Generate does nothing until a method is chosen.
+        /// </summary>
+        private void c_GetAvailableMethodsOfGeneratorCompleted(object sender, GetAvailableMethodsOfGeneratorCompletedEventArgs e)
+        {
+            ArrayOfString result = e.Result;
+            foreach (var c in result)
+                generators.Items.Add(c);
+        }
+
+        private void c_GetParametersFromMethodCompleted(object sender, GetParametersFromMethodCompletedEventArgs e)
+        {
+            ArrayOfString result = e.Result;
+            // Each parameter adds a spacer first and then its row. Rows therefore sit at odd
+            // indices (1, 3, 5…), and each row's TextBox is at Children[0].
+            foreach (var c in result)
+            {
+                StackPanel sp = new StackPanel
+                {
+                    Orientation = System.Windows.Controls.Orientation.Horizontal
+                };
+                sp.Children.Add(new TextBox { Width = 100 });
+                sp.Children.Add(new TextBlock { Text = "   " + c });
+                panel.Children.Add(new TextBlock { Text = " " });
+                panel.Children.Add(sp);
+            }
+        }
+
+        private void Generators_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // Rows of the previously selected method are removed before the new parameter list is
+            // requested.
+            panel.Children.Clear();
+            GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+            generatorParameters.GetParametersFromMethodCompleted += new EventHandler<GetParametersFromMethodCompletedEventArgs>(c_GetParametersFromMethodCompleted);
+            generatorParameters.GetParametersFromMethodAsync((sender as ComboBox).SelectedItem.ToString());
+        }
+
+        private void c_GetParametersTypesFromMethodCompleted(object sender, GetParametersTypesFromMethodCompletedEventArgs e)
+        {
+            parametersTypes = new ArrayOfString();
+            foreach (var c in e.Result)
+                parametersTypes.Add(c);
+
+            // The method is read again when the types arrive, so a selection changed in the
+            // meantime is used instead.
+            var method = generators.SelectedItem.ToString();
+            ArrayOfAnyType parameters = new ArrayOfAnyType();
+            Int32 i = 0;
+            // Parameter i is read from panel.Children[2i + 1]. With three parameters that is 1, 3
+            // and 5. Types other than Int32 and Double add no value. Parse throws on empty or
+            // non-numeric text.
+            for (int p = 1; p < panel.Children.Count; p += 2)
+            {
+                switch (parametersTypes[i++])
+                {
+                    case "System.Int32":
+                        parameters.Add(Int32.Parse(((panel.Children[p] as StackPanel).Children[0] as TextBox).Text));
+                        break;
+
+                    case "System.Double":
+                        parameters.Add(Double.Parse(((panel.Children[p] as StackPanel).Children[0] as TextBox).Text));
+                        break;
+
+                    default:
+                        break;
+                }
+            }
+            GraphProviderServiceSoapClient generator = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+            generator.GenerateGraphCompleted += new EventHandler<GenerateGraphCompletedEventArgs>(c_GenerateGraphCompleted);
+            generator.GenerateGraphAsync(method, parameters);
+        }
+
+        private void c_GenerateGraphCompleted(object sender, GenerateGraphCompletedEventArgs e)
+        {
+            this.IsEnabled = true;
+            // The generator view is replaced by a Page showing the generated graph, with an empty
+            // model.
+            this.Content = new Page(e.Result, "");
+            this.Focus();
+        }
+
+        private void Generate_Click(object sender, RoutedEventArgs e)
+        {
+            // Generation takes two steps: the parameter types are fetched first, and the graph is
+            // requested when they arrive.
+            if (generators.SelectedItem != null)
+            {
+                var method = generators.SelectedItem.ToString();
+                GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+                generatorParameters.GetParametersTypesFromMethodCompleted += new EventHandler<GetParametersTypesFromMethodCompletedEventArgs>(c_GetParametersTypesFromMethodCompleted);
+                generatorParameters.GetParametersTypesFromMethodAsync(method);
+            }
+        }
+    }
+}

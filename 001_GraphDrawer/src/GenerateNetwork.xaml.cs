@@ -1,0 +1,160 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Input;
+using System.Windows.Media.Animation;
+using GraphDrawer.GraphProvider;
+using System.Reflection;
+
+namespace GraphDrawer
+{
+    public partial class GenerateNetwork : UserControl
+    {
+        /// <summary>
+        /// Filled by a separate reply from the parameter names; Button_Click pairs the j-th text
+        /// box with the j-th entry, so both replies must be in.
+        /// </summary>
+        private ArrayOfString parametersTypes; 
+
+        public Graph graph;
+        public GraphProviderServiceSoapClient graphProvider;
+        private IWizardController wc;
+
+        public GenerateNetwork(GraphProviderServiceSoapClient graphProvider, IWizardController wc)
+        {
+            InitializeComponent();
+            generators.IsEnabled = false;
+            Description.Text = Resource.GenerateNetworkDescription; 
+            this.wc = wc;
+            this.graphProvider = graphProvider;
+            graphProvider.GetAvailableMethodsOfGeneratorCompleted += new EventHandler<GetAvailableMethodsOfGeneratorCompletedEventArgs>(graphProvider_GetAvailableMethodsOfGeneratorCompleted);
+            graphProvider.GenerateGraphCompleted += new EventHandler<GenerateGraphCompletedEventArgs>(graphProvider_GenerateGraphCompleted);
+            graphProvider.GetParametersTypesFromMethodCompleted += new EventHandler<GetParametersTypesFromMethodCompletedEventArgs>(graphProvider_GetParametersTypesFromMethodCompleted);
+            graphProvider.GetParametersFromMethodCompleted += new EventHandler<GetParametersFromMethodCompletedEventArgs>(graphProvider_GetParametersFromMethodCompleted);
+            graphProvider.GetAvailableMethodsOfGeneratorAsync();
+            // condition_tmp starts at 1 here; once the condition box is edited it follows the
+            // text, and an empty box gives 0.
+            if (wc is SpreadVisualization)
+                (wc as SpreadVisualization).condition_tmp = 1; 
+        }
+
+        void graphProvider_GetParametersFromMethodCompleted(object sender, GetParametersFromMethodCompletedEventArgs e)
+        {
+            ArrayOfString parameters = e.Result;
+            // Each parameter gets a panel whose child 0 is the input box and child 1 its
+            // description; Button_Click reads child 0.
+            panel.Children.Clear(); 
+            foreach (var parameter in parameters)
+            {
+                StackPanel sp = new StackPanel()
+                {
+                    Orientation = Orientation.Vertical
+                    , Margin = new Thickness(0, 10, 0, 0)
+                };
+                sp.Children.Add(new TextBox() { Width = 100 });
+                sp.Children.Add(new TextBlock()
+                {
+                    Text = GetParameterDescription(generators.SelectedItem.ToString(), parameter)
+                });
+                panel.Children.Add(sp); 
+            }
+        }
+
+        private string GetParameterDescription(string method, string p)
+        {
+            Type type = typeof(Resource);
+            // The resource key is method + "_" + parameter, e.g. "M" and "n" give "M_n". A missing
+            // key makes GetProperty return null, and the next line throws.
+            PropertyInfo description = type.GetProperty(method + "_" + p, BindingFlags.Static | BindingFlags.NonPublic); 
+            string x = (string)description.GetValue(null, null);
+            return x;
+        }
+        void graphProvider_GenerateGraphCompleted(object sender, GenerateGraphCompletedEventArgs e)
+        {
+            graph = e.Result;
+            // Every generated vertex starts in the Susceptible state.
+            foreach (var i in graph.Vertices)
+            {
+                PairKeyValue p = new PairKeyValue();
+                p.Key = "stateName";
+                p.Value = "Susceptible";
+                i.Keys.Add(p); 
+            }
+            // OK is enabled only once a generated graph exists.
+            wc.PopUp.btnOk.IsEnabled = true; 
+        }
+
+        void graphProvider_GetParametersTypesFromMethodCompleted(object sender, GetParametersTypesFromMethodCompletedEventArgs e)
+        {
+            // Recreated on each reply so types from a previously selected method do not remain.
+            parametersTypes = new ArrayOfString(); 
+            foreach (var p in e.Result)
+                parametersTypes.Add(p); 
+        }
+        
+        void graphProvider_GetAvailableMethodsOfGeneratorCompleted(object sender, GetAvailableMethodsOfGeneratorCompletedEventArgs e)
+        {
+            
+            foreach (var method in e.Result)
+                generators.Items.Add(method);
+            // The list stays disabled until methods arrive, so a selection cannot request
+            // parameters for an unknown method.
+            generators.IsEnabled = true;
+        }
+
+        protected virtual void Button_Click(object sender, RoutedEventArgs e)
+        {
+            if (generators.SelectedItem != null)
+            {
+                string method = generators.SelectedItem.ToString();
+                ArrayOfAnyType parameters = new ArrayOfAnyType();
+                int i = 0;
+                for (int j = 0; j < panel.Children.Count; j++)
+                {
+                    string type = parametersTypes[i++];
+                    // Only Int32 and Double are parsed, and Parse throws on non-numeric text; any
+                    // other type adds no value for that box.
+                    switch (type)
+                    {
+                        case "System.Int32":
+                            parameters.Add(
+                                int.Parse(
+                                    ((panel.Children[j] as StackPanel).Children[0] as TextBox).Text
+                                )
+                            );
+                            break;
+                        case "System.Double":
+                            parameters.Add(
+                                double.Parse(
+                                    ((panel.Children[j] as StackPanel).Children[0] as TextBox).Text
+                                )
+                            );
+                            break;
+
+                    }
+                }
+                graphProvider.GenerateGraphAsync(method, parameters);
+            }
+        }
+
+        private void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (generators.SelectedItem != null)
+            {
+                string method = generators.SelectedItem.ToString();
+                // The two requests are independent, and either reply may arrive first.
+                graphProvider.GetParametersFromMethodAsync(method);
+                graphProvider.GetParametersTypesFromMethodAsync(method);
+            }
+        }
+
+        private void condition_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (wc is SpreadVisualization)
+            {
+                (wc as SpreadVisualization).condition_tmp = Convert.ToInt32(condition.Text.Length > 0 ? condition.Text : "0");
+            }
+        }
+    }
+}

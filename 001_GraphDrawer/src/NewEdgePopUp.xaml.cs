@@ -1,0 +1,94 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using GraphLayout;
+
+namespace GraphDrawer
+{
+    public partial class NewEdgePopUp : UserControl
+    {  
+        #region event handlers
+
+        public event RoutedEventHandler Closed;
+        public event RoutedEventHandler OK;
+
+
+        #endregion
+
+        #region Constructor
+
+        public NewEdgePopUp()
+        {
+            InitializeComponent();
+            // Enter and Escape raise the same events as the OK and Close buttons.
+            this.KeyDown +=new KeyEventHandler(NewEdgePopUp_KeyDown);
+            // Own handlers are attached first, so Closed and OK are never null when raised and the
+            // popup always hides itself before outside handlers run.
+            Closed += new RoutedEventHandler(NewNodePopUp_Closed);
+            OK += new RoutedEventHandler(NewNodePopUp_OK);
+        }
+
+       
+
+        #endregion
+
+        #region private methods
+        
+        private void NewEdgePopUp_KeyDown(Object sender, KeyEventArgs e)
+        {
+            if (e.Key == Key.Enter)
+            {
+                OK(this, new RoutedEventArgs());
+            }
+            if (e.Key == Key.Escape)
+            {
+                Closed(this, new RoutedEventArgs());
+            }
+        }
+
+        #endregion
+
+        #region public methods
+
+        public double Probability
+        {
+            get
+            {
+                if (String.IsNullOrEmpty(Name.Text))
+                {
+                    return 0;
+                }
+                else
+                {
+                    return Convert.ToDouble(Name.Text);
+                }
+            }
+        }
+        #endregion
+
+        #region event handlers
+
+        private void NewNodePopUp_OK(object sender, RoutedEventArgs e)
+        {
+            this.Visibility = Visibility.Collapsed;
+        }
+
+        private void NewNodePopUp_Closed(object sender, RoutedEventArgs e)
+        {
+            this.Visibility = Visibility.Collapsed;
+        }
+
+        private void CloseBtn_Click(object sender, RoutedEventArgs e)
+        {
+            Closed(sender, e);
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            OK(this, e);
+        }
+
+        #endregion
+    }
+}
