@@ -1,0 +1,34 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace GraphDrawer
+{
+	public partial class ImportNetwork : UserControl
+	{
+        public string graphML;
+        private IWizardController wc;
+
+        public ImportNetwork(IWizardController wc)
+		{
+			InitializeComponent();
+            this.wc = wc;
+		}
+
+        /// <summary>
+        /// Import stores the file text as is; it is not parsed here, only made available through
+        /// graphML.
+        /// </summary>
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "XML Files (*.xml)|*.xml|GraphML Files (*.graphml)|*.graphml";
+            if (openFileDialog.ShowDialog().Value)
+            {
+                this.graphML = openFileDialog.File.OpenText().ReadToEnd();
+                // OK is enabled only after a file has been read, so no owner goes on without a
+                // network.
+                this.wc.PopUp.btnOk.IsEnabled = true;
+            }
+        }
+	}
+}
