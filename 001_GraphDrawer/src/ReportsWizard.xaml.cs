@@ -29,7 +29,7 @@ namespace GraphDrawer
         private DiseaseSelector diseaseSource;
         private SetupSimulation setup;
         private BackgroundSimulationMonitor monitor;
-        private SimulationSimpleReport chart;
+        private GraphDrawer.Reports.Charts.SimulationSimpleReport chart;
         
         public EmptyPopUp PopUp
         {
@@ -61,7 +61,7 @@ namespace GraphDrawer
             monitor = new BackgroundSimulationMonitor(graphProvider, this);
             wizard.Pages.Add(monitor);
 
-            chart = new SimulationSimpleReport(graphProvider);
+            chart = new GraphDrawer.Reports.Charts.SimulationSimpleReport(graphProvider);
             wizard.Pages.Add(chart);
 
 
