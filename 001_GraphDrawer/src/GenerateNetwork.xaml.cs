@@ -66,7 +66,7 @@ namespace GraphDrawer
             Type type = typeof(Resource);
             // The resource key is method + "_" + parameter, e.g. "M" and "n" give "M_n". A missing
             // key makes GetProperty return null, and the next line throws.
-            PropertyInfo description = type.GetProperty(method + "_" + p, BindingFlags.Static | BindingFlags.NonPublic); 
+            PropertyInfo description = type.GetProperty(method + "_" + p, BindingFlags.Static | BindingFlags.Public); 
             string x = (string)description.GetValue(null, null);
             return x;
         }
