@@ -5,19 +5,19 @@ namespace GraphDrawer.DataProvider {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="http://tempuri.org/GraphDrawer/DataProvider", ItemName="string")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfString", Namespace="DataProviderService", ItemName="string")]
     public class ArrayOfString : System.Collections.Generic.List<string> {
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://tempuri.org/GraphDrawer/DataProvider", ItemName="int")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="DataProviderService", ItemName="int")]
     public class ArrayOfInt : System.Collections.Generic.List<int> {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class EdgeDC : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int edgeIDField;
@@ -91,7 +91,7 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NodeDC : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int idField;
@@ -243,9 +243,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableDiseasesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableDiseases", Namespace="DataProviderService", Order=0)]
         public GetAvailableDiseasesRequestBody Body;
         
         public GetAvailableDiseasesRequest() {
@@ -257,7 +258,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableDiseasesRequestBody {
         
         public GetAvailableDiseasesRequestBody() {
@@ -266,9 +267,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableDiseasesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableDiseasesResponse", Namespace="DataProviderService", Order=0)]
         public GetAvailableDiseasesResponseBody Body;
         
         public GetAvailableDiseasesResponse() {
@@ -280,7 +282,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableDiseasesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -296,9 +298,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetDiseaseRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDisease", Namespace="DataProviderService", Order=0)]
         public GetDiseaseRequestBody Body;
         
         public GetDiseaseRequest() {
@@ -310,7 +313,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetDiseaseRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -326,9 +329,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetDiseaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetDiseaseResponse", Namespace="DataProviderService", Order=0)]
         public GetDiseaseResponseBody Body;
         
         public GetDiseaseResponse() {
@@ -340,7 +344,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetDiseaseResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -356,9 +360,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetDiseaseRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetDisease", Namespace="DataProviderService", Order=0)]
         public SetDiseaseRequestBody Body;
         
         public SetDiseaseRequest() {
@@ -370,7 +375,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class SetDiseaseRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -394,9 +399,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetDiseaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetDiseaseResponse", Namespace="DataProviderService", Order=0)]
         public SetDiseaseResponseBody Body;
         
         public SetDiseaseResponse() {
@@ -408,7 +414,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class SetDiseaseResponseBody {
         
         public SetDiseaseResponseBody() {
@@ -417,9 +423,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateDiseaseRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDisease", Namespace="DataProviderService", Order=0)]
         public UpdateDiseaseRequestBody Body;
         
         public UpdateDiseaseRequest() {
@@ -431,7 +438,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateDiseaseRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -455,9 +462,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateDiseaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateDiseaseResponse", Namespace="DataProviderService", Order=0)]
         public UpdateDiseaseResponseBody Body;
         
         public UpdateDiseaseResponse() {
@@ -469,7 +477,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateDiseaseResponseBody {
         
         public UpdateDiseaseResponseBody() {
@@ -478,9 +486,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RemoveDiseaseRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveDisease", Namespace="DataProviderService", Order=0)]
         public RemoveDiseaseRequestBody Body;
         
         public RemoveDiseaseRequest() {
@@ -492,7 +501,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class RemoveDiseaseRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -508,9 +517,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class RemoveDiseaseResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RemoveDiseaseResponse", Namespace="DataProviderService", Order=0)]
         public RemoveDiseaseResponseBody Body;
         
         public RemoveDiseaseResponse() {
@@ -522,7 +532,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class RemoveDiseaseResponseBody {
         
         public RemoveDiseaseResponseBody() {
@@ -531,9 +541,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableFormTemplatesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableFormTemplates", Namespace="DataProviderService", Order=0)]
         public GetAvailableFormTemplatesRequestBody Body;
         
         public GetAvailableFormTemplatesRequest() {
@@ -545,7 +556,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableFormTemplatesRequestBody {
         
         public GetAvailableFormTemplatesRequestBody() {
@@ -554,9 +565,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableFormTemplatesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableFormTemplatesResponse", Namespace="DataProviderService", Order=0)]
         public GetAvailableFormTemplatesResponseBody Body;
         
         public GetAvailableFormTemplatesResponse() {
@@ -568,7 +580,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableFormTemplatesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -584,9 +596,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormTemplateByNameRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormTemplateByName", Namespace="DataProviderService", Order=0)]
         public GetFormTemplateByNameRequestBody Body;
         
         public GetFormTemplateByNameRequest() {
@@ -598,7 +611,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormTemplateByNameRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -614,9 +627,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormTemplateByNameResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormTemplateByNameResponse", Namespace="DataProviderService", Order=0)]
         public GetFormTemplateByNameResponseBody Body;
         
         public GetFormTemplateByNameResponse() {
@@ -628,7 +642,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormTemplateByNameResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -644,9 +658,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormTemplateByIdRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormTemplateById", Namespace="DataProviderService", Order=0)]
         public GetFormTemplateByIdRequestBody Body;
         
         public GetFormTemplateByIdRequest() {
@@ -658,7 +673,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormTemplateByIdRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -674,9 +689,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormTemplateByIdResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormTemplateByIdResponse", Namespace="DataProviderService", Order=0)]
         public GetFormTemplateByIdResponseBody Body;
         
         public GetFormTemplateByIdResponse() {
@@ -688,7 +704,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormTemplateByIdResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -704,9 +720,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetFormTemplateRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetFormTemplate", Namespace="DataProviderService", Order=0)]
         public SetFormTemplateRequestBody Body;
         
         public SetFormTemplateRequest() {
@@ -718,7 +735,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class SetFormTemplateRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -738,9 +755,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetFormTemplateResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetFormTemplateResponse", Namespace="DataProviderService", Order=0)]
         public SetFormTemplateResponseBody Body;
         
         public SetFormTemplateResponse() {
@@ -752,7 +770,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class SetFormTemplateResponseBody {
         
         public SetFormTemplateResponseBody() {
@@ -761,9 +779,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateFormTemplateRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateFormTemplate", Namespace="DataProviderService", Order=0)]
         public UpdateFormTemplateRequestBody Body;
         
         public UpdateFormTemplateRequest() {
@@ -775,7 +794,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateFormTemplateRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -799,9 +818,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateFormTemplateResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateFormTemplateResponse", Namespace="DataProviderService", Order=0)]
         public UpdateFormTemplateResponseBody Body;
         
         public UpdateFormTemplateResponse() {
@@ -813,7 +833,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateFormTemplateResponseBody {
         
         public UpdateFormTemplateResponseBody() {
@@ -822,9 +842,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableFormsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableForms", Namespace="DataProviderService", Order=0)]
         public GetAvailableFormsRequestBody Body;
         
         public GetAvailableFormsRequest() {
@@ -836,7 +857,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableFormsRequestBody {
         
         public GetAvailableFormsRequestBody() {
@@ -845,9 +866,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableFormsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableFormsResponse", Namespace="DataProviderService", Order=0)]
         public GetAvailableFormsResponseBody Body;
         
         public GetAvailableFormsResponse() {
@@ -859,7 +881,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableFormsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -875,9 +897,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormByNameRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormByName", Namespace="DataProviderService", Order=0)]
         public GetFormByNameRequestBody Body;
         
         public GetFormByNameRequest() {
@@ -889,7 +912,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormByNameRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -905,9 +928,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormByNameResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormByNameResponse", Namespace="DataProviderService", Order=0)]
         public GetFormByNameResponseBody Body;
         
         public GetFormByNameResponse() {
@@ -919,7 +943,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormByNameResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -935,9 +959,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormByIdRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormById", Namespace="DataProviderService", Order=0)]
         public GetFormByIdRequestBody Body;
         
         public GetFormByIdRequest() {
@@ -949,7 +974,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormByIdRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -965,9 +990,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetFormByIdResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFormByIdResponse", Namespace="DataProviderService", Order=0)]
         public GetFormByIdResponseBody Body;
         
         public GetFormByIdResponse() {
@@ -979,7 +1005,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetFormByIdResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -995,9 +1021,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetFormRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetForm", Namespace="DataProviderService", Order=0)]
         public SetFormRequestBody Body;
         
         public SetFormRequest() {
@@ -1009,7 +1036,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class SetFormRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1033,9 +1060,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class SetFormResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetFormResponse", Namespace="DataProviderService", Order=0)]
         public SetFormResponseBody Body;
         
         public SetFormResponse() {
@@ -1047,7 +1075,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class SetFormResponseBody {
         
         public SetFormResponseBody() {
@@ -1056,9 +1084,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateFormRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateForm", Namespace="DataProviderService", Order=0)]
         public UpdateFormRequestBody Body;
         
         public UpdateFormRequest() {
@@ -1070,7 +1099,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateFormRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1098,9 +1127,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateFormResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateFormResponse", Namespace="DataProviderService", Order=0)]
         public UpdateFormResponseBody Body;
         
         public UpdateFormResponse() {
@@ -1112,7 +1142,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateFormResponseBody {
         
         public UpdateFormResponseBody() {
@@ -1121,9 +1151,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNodesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNodes", Namespace="DataProviderService", Order=0)]
         public GetNodesRequestBody Body;
         
         public GetNodesRequest() {
@@ -1135,7 +1166,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetNodesRequestBody {
         
         public GetNodesRequestBody() {
@@ -1144,9 +1175,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNodesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNodesResponse", Namespace="DataProviderService", Order=0)]
         public GetNodesResponseBody Body;
         
         public GetNodesResponse() {
@@ -1158,7 +1190,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetNodesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1174,9 +1206,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNodeByIdRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNodeById", Namespace="DataProviderService", Order=0)]
         public GetNodeByIdRequestBody Body;
         
         public GetNodeByIdRequest() {
@@ -1188,7 +1221,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetNodeByIdRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1204,9 +1237,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNodeByIdResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNodeByIdResponse", Namespace="DataProviderService", Order=0)]
         public GetNodeByIdResponseBody Body;
         
         public GetNodeByIdResponse() {
@@ -1218,7 +1252,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetNodeByIdResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1234,9 +1268,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNodeByNameRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNodeByName", Namespace="DataProviderService", Order=0)]
         public GetNodeByNameRequestBody Body;
         
         public GetNodeByNameRequest() {
@@ -1248,7 +1283,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetNodeByNameRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1264,9 +1299,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetNodeByNameResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetNodeByNameResponse", Namespace="DataProviderService", Order=0)]
         public GetNodeByNameResponseBody Body;
         
         public GetNodeByNameResponse() {
@@ -1278,7 +1314,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetNodeByNameResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1294,9 +1330,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class NewNodeStrRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewNodeStr", Namespace="DataProviderService", Order=0)]
         public NewNodeStrRequestBody Body;
         
         public NewNodeStrRequest() {
@@ -1308,7 +1345,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NewNodeStrRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1360,9 +1397,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class NewNodeStrResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewNodeStrResponse", Namespace="DataProviderService", Order=0)]
         public NewNodeStrResponseBody Body;
         
         public NewNodeStrResponse() {
@@ -1374,7 +1412,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NewNodeStrResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1390,9 +1428,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class NewNodeRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewNode", Namespace="DataProviderService", Order=0)]
         public NewNodeRequestBody Body;
         
         public NewNodeRequest() {
@@ -1404,7 +1443,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NewNodeRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1420,9 +1459,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class NewNodeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewNodeResponse", Namespace="DataProviderService", Order=0)]
         public NewNodeResponseBody Body;
         
         public NewNodeResponse() {
@@ -1434,7 +1474,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NewNodeResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1450,9 +1490,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateNodeRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateNode", Namespace="DataProviderService", Order=0)]
         public UpdateNodeRequestBody Body;
         
         public UpdateNodeRequest() {
@@ -1464,7 +1505,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateNodeRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1516,9 +1557,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class UpdateNodeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="UpdateNodeResponse", Namespace="DataProviderService", Order=0)]
         public UpdateNodeResponseBody Body;
         
         public UpdateNodeResponse() {
@@ -1530,7 +1572,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class UpdateNodeResponseBody {
         
         public UpdateNodeResponseBody() {
@@ -1539,9 +1581,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEdgesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEdges", Namespace="DataProviderService", Order=0)]
         public GetEdgesRequestBody Body;
         
         public GetEdgesRequest() {
@@ -1553,7 +1596,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetEdgesRequestBody {
         
         public GetEdgesRequestBody() {
@@ -1562,9 +1605,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEdgesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEdgesResponse", Namespace="DataProviderService", Order=0)]
         public GetEdgesResponseBody Body;
         
         public GetEdgesResponse() {
@@ -1576,7 +1620,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetEdgesResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1592,9 +1636,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEdgesIDsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEdgesIDs", Namespace="DataProviderService", Order=0)]
         public GetEdgesIDsRequestBody Body;
         
         public GetEdgesIDsRequest() {
@@ -1606,7 +1651,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetEdgesIDsRequestBody {
         
         public GetEdgesIDsRequestBody() {
@@ -1615,9 +1660,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEdgesIDsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEdgesIDsResponse", Namespace="DataProviderService", Order=0)]
         public GetEdgesIDsResponseBody Body;
         
         public GetEdgesIDsResponse() {
@@ -1629,7 +1675,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetEdgesIDsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1645,9 +1691,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEdgeByIdRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEdgeById", Namespace="DataProviderService", Order=0)]
         public GetEdgeByIdRequestBody Body;
         
         public GetEdgeByIdRequest() {
@@ -1659,7 +1706,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetEdgeByIdRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1675,9 +1722,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetEdgeByIdResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetEdgeByIdResponse", Namespace="DataProviderService", Order=0)]
         public GetEdgeByIdResponseBody Body;
         
         public GetEdgeByIdResponse() {
@@ -1689,7 +1737,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetEdgeByIdResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1705,9 +1753,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class NewEdgesRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewEdges", Namespace="DataProviderService", Order=0)]
         public NewEdgesRequestBody Body;
         
         public NewEdgesRequest() {
@@ -1719,7 +1768,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NewEdgesRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1735,9 +1784,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class NewEdgesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="NewEdgesResponse", Namespace="DataProviderService", Order=0)]
         public NewEdgesResponseBody Body;
         
         public NewEdgesResponse() {
@@ -1749,7 +1799,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class NewEdgesResponseBody {
         
         public NewEdgesResponseBody() {
@@ -1758,9 +1808,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableNetsRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableNets", Namespace="DataProviderService", Order=0)]
         public GetAvailableNetsRequestBody Body;
         
         public GetAvailableNetsRequest() {
@@ -1772,7 +1823,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableNetsRequestBody {
         
         public GetAvailableNetsRequestBody() {
@@ -1781,9 +1832,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class GetAvailableNetsResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAvailableNetsResponse", Namespace="DataProviderService", Order=0)]
         public GetAvailableNetsResponseBody Body;
         
         public GetAvailableNetsResponse() {
@@ -1795,7 +1847,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class GetAvailableNetsResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1811,9 +1863,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class uploadImageRequest {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="uploadImage", Namespace="DataProviderService", Order=0)]
         public uploadImageRequestBody Body;
         
         public uploadImageRequest() {
@@ -1825,7 +1878,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class uploadImageRequestBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
@@ -1841,9 +1894,10 @@ namespace GraphDrawer.DataProvider {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class uploadImageResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="uploadImageResponse", Namespace="DataProviderService", Order=0)]
         public uploadImageResponseBody Body;
         
         public uploadImageResponse() {
@@ -1855,7 +1909,7 @@ namespace GraphDrawer.DataProvider {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/GraphDrawer/DataProvider")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="DataProviderService")]
     public partial class uploadImageResponseBody {
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
