@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using GraphDrawer.GraphProvider;
 using System;
-using GraphDrawer.GraphLayout;
 
 
 namespace GraphDrawer

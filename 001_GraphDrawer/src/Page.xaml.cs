@@ -6,7 +6,6 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using SLVisifire.Charts.Utils;
 using System.Windows.Threading;
 using System.Windows.Browser;
 using GraphDrawer.GraphProvider;

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using SLVisifire.Charts.Utils;
 using System.Windows.Threading;
 using System.Windows.Browser;
 using GraphDrawer.GraphProvider;

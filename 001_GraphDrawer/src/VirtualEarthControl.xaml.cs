@@ -14,7 +14,6 @@ using GraphLayout.GraphRepresentation;
 using System.Globalization;
 using System.Collections.ObjectModel;
 using System.Linq;
-using GraphLayout.Layout.SpringEmbedderLayout;
 
 namespace GraphDrawer
 {

@@ -14,7 +14,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 using Microsoft.VirtualEarth.MapControl;
 using GraphDrawer.GraphProvider;
-using GraphDrawer.ModelTypes;
 using GraphLayout.GraphRepresentation;
 using GraphLayout;
 using GraphLayout.Interface;

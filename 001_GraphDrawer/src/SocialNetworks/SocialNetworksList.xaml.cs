@@ -11,15 +11,11 @@ using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 using GraphDrawer.GraphProvider;
 using System.Windows.Resources;
-using GraphLayout.View.Representation;
-using GraphLayout.View.Periods;
 using System.Xml.Linq;
-using GraphDrawer.Import_Data;
 using GraphLayout.GraphRepresentation;
 using prefuse.action.layout;
 using GraphLayout.Interface;
 using prefuse.action.layout.graph;
-using prefuse.visual.expression;
 
 
 namespace GraphDrawer.SocialNetworks
