@@ -129,7 +129,7 @@ namespace MobileInterviewer
                 Label label = new Label();
                 label.Text = questions[i].label;
                 label.Location = new Point(4, y);
-                label.Size = new System.Drawing.Size(216, 20);
+                label.Size = new System.Drawing.Size(216, 30);
                 questionPanel.Controls.Add(label);
                 if (questions[i].answers != null && questions[i].answers.Count > 0)
                 {
@@ -140,10 +140,10 @@ namespace MobileInterviewer
                 }
                 else
                     inputs[i] = new TextBox();
-                inputs[i].Location = new Point(4, y + 22);
+                inputs[i].Location = new Point(4, y + 32);
                 inputs[i].Size = new System.Drawing.Size(216, 22);
                 questionPanel.Controls.Add(inputs[i]);
-                y += 52;
+                y += 60;
             }
         }
 
