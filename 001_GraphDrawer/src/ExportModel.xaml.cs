@@ -50,9 +50,9 @@ namespace GraphDrawer
         private void OK_Click(object sender, RoutedEventArgs e)
         {
             DataProviderServiceSoapClient p = new DataProviderServiceSoapClient();
-            // Assumes this control sits directly in a Canvas whose parent is a ModelEditor; any
-            // other placement throws an invalid cast.
-            p.SetDiseaseAsync(name.Text, ((ModelEditor)((Canvas)Parent).Parent).GraphML, description.Text);
+            // Assumes this control sits in ModelEditor's rootCanvas, inside the Grid that is the
+            // ModelEditor's content; any other placement throws an invalid cast.
+            p.SetDiseaseAsync(name.Text, ((ModelEditor)((Grid)((Canvas)Parent).Parent).Parent).GraphML, description.Text);
 
             OK(this, e);
         }

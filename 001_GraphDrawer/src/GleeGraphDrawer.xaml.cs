@@ -76,6 +76,7 @@ namespace GraphDrawer
             this.Run.IsEnabled = false;
             this.nextStep.IsEnabled = false;
             
+            this.Loaded += new RoutedEventHandler(Page_Loaded);
             this.SizeChanged += new SizeChangedEventHandler(GleeGraphDrawer_SizeChanged);
         }
 
@@ -505,7 +506,8 @@ namespace GraphDrawer
             Canvas c = new Canvas();
             c.Name = node.GetHashCode() + "Info";
             string detail="";
-            GraphElement graphNode = (from v in simulationPage.map where v.Value == node select v.Key).First();
+            // The social network viewer's pins are in no simulation map: their own element is read.
+            GraphElement graphNode = simulationPage == null || !simulationPage.map.ContainsValue(node) ? node.Element as GraphElement : (from v in simulationPage.map where v.Value == node select v.Key).First();
             foreach (PairKeyValue kvp in graphNode.Keys)
             {
                 detail += "  "+kvp.Key + " = " + kvp.Value + "  \n";

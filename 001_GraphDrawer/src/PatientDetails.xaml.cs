@@ -10,6 +10,12 @@ namespace GraphDrawer
     {
         public ObservableCollection<Pair> data;
 
+        public PatientDetails()
+        {
+            InitializeComponent();
+            data = new ObservableCollection<Pair>();
+        }
+
         private void exp1_Collapsed(object sender, RoutedEventArgs e)
         {
             // 58 is the collapsed height set in the XAML, leaving just the expander header.
@@ -62,7 +68,7 @@ namespace GraphDrawer
             }
 
             // Seeded from the clock; scores are random in the range 0 to just under 6 and shown
-            // only for display. data must already be set or the loop throws.
+            // only for display. data is the list the constructor creates.
             Random rnd = new Random((int)DateTime.Now.Ticks);
 
             foreach (Pair pair in data)
