@@ -101,6 +101,9 @@ namespace GraphDrawer
             _inY.Value = longitude.ToString();
             temp.Keys.Add(_inX);
             temp.Keys.Add(_inY);
+            // The last pin to arrive draws the edges that the load handler had to skip.
+            if (simulationPage.map.Count == m_graph.Vertices.Count)
+                DrawEdges();
         }
 
         private void soapClient_StartSimulationCompleted(object sender, GraphProvider.StartSimulationCompletedEventArgs e)
@@ -154,10 +157,15 @@ namespace GraphDrawer
                     }
                 }
             }
-            // Edges are drawn only once every vertex has a pin; with any geocode still pending, no
-            // edges are drawn, and the completion handler never draws them later.
+            // Edges are drawn only once every vertex has a pin; with any geocode still pending, the
+            // geocode completion handler draws them when the last pin arrives.
             if (simulationPage.map.Count < m_graph.Vertices.Count)
                 return;
+            DrawEdges();
+        }
+
+        private void DrawEdges()
+        {
             foreach (var item in m_graph.Edges)
             {
                 // First throws if an edge names a vertex id that is not in the vertex list.
@@ -200,10 +208,14 @@ namespace GraphDrawer
 
         void gg_NewEdges(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (NewEdges != null)
+                NewEdges(this, e);
         }
 
         void gg_OldElements(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (OldElements != null)
+                OldElements(this, e);
         }
 
         private void AddPushpin(double latitude, double longitude , GraphDrawer.GraphProvider.GraphElement elem) 

@@ -36,6 +36,7 @@ namespace GraphDrawer.SocialNetworks
             cl = new GraphProviderServiceSoapClient();
             cl.netToGraphmlCompleted += new EventHandler<netToGraphmlCompletedEventArgs>(cl_netToGraphmlCompleted);
             cl.GetGraphFromGraphMLCompleted += new EventHandler<GetGraphFromGraphMLCompletedEventArgs>(cl_GetGraphFromGraphMLCompleted);
+            cl.GetGeoCodeCompleted += new EventHandler<GetGeoCodeCompletedEventArgs>(cl_GetGeoCodeCompleted);
 
             this.LayoutRoot.SizeChanged += new SizeChangedEventHandler(LayoutRoot_SizeChanged);
 
@@ -96,6 +97,27 @@ namespace GraphDrawer.SocialNetworks
                         }
                     }
             }
+            AddEdges();
+        }
+
+        private void cl_GetGeoCodeCompleted(object sender, GetGeoCodeCompletedEventArgs e)
+        {
+            // As in VirtualEarthControl: latitude at index 0, longitude at index 1, and the vertex
+            // as the user state.
+            AddPushpin(e.Result.ElementAt(0), e.Result.ElementAt(1), (GraphElement)e.UserState);
+            AddEdges();
+        }
+
+        /// <summary>
+        /// Once every vertex has its pushpin, the geocoded ones included, the network's edges go
+        /// into gg, which hands each one on through NewEdges to the handler that draws it.
+        /// </summary>
+        private void AddEdges()
+        {
+            if (map.Count < m_graph.Vertices.Count)
+                return;
+            foreach (GraphEdge item in m_graph.Edges)
+                gg.Edges.Add(new EdgeItem() { Source = map[m_graph.Vertices.First(v => v.Id == item.Source)], Target = map[m_graph.Vertices.First(v => v.Id == item.Target)], Graph = gg });
         }
 
         private void cl_netToGraphmlCompleted(object sender, netToGraphmlCompletedEventArgs e)
@@ -180,12 +202,16 @@ namespace GraphDrawer.SocialNetworks
 
         private void gg_NewEdges(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (NewEdges != null)
+                NewEdges(this, e);
         }
 
         public event NotifyCollectionChangedEventHandler OldElements;
         
         void gg_OldElements(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (OldElements != null)
+                OldElements(this, e);
         }
 
 
@@ -208,6 +234,14 @@ namespace GraphDrawer.SocialNetworks
                         // The edge is anchored on the map at the line's start point.
                         ee.SetValue(MapLayer.MapPositionProperty, new Location(line.X1, line.Y1));
                         ee.SetValue(MapLayer.MapPositionMethodProperty, PositionMethod.Stretch);
+                        // What the map shows is a polyline between the two pushpins (x holds the
+                        // latitude and y the longitude, as AddPushpin stores them).
+                        (Map.FindName("PushpinLayer") as MapLayer).AddChild(new MapPolyline()
+                        {
+                            Locations = new LocationCollection() { new Location((ee.Source.Element as GraphElement).x, (ee.Source.Element as GraphElement).y), new Location((ee.Target.Element as GraphElement).x, (ee.Target.Element as GraphElement).y) },
+                            Stroke = new SolidColorBrush(Color.FromArgb(255, 0, 255, 255)),
+                            StrokeThickness = 1
+                        });
                     }
                     break;
                 case NotifyCollectionChangedAction.Remove:

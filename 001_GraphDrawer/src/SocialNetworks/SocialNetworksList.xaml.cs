@@ -57,6 +57,7 @@ namespace GraphDrawer.SocialNetworks
         
         private ImportNetwork import;
         private GenerateNetwork generator;
+        private DatabaseNetworkSelector database;
         
         public string graphML;
         private GraphDrawer.GraphProvider.Graph g;
@@ -76,6 +77,8 @@ namespace GraphDrawer.SocialNetworks
             PopUp.Visibility = Visibility.Collapsed;
 
             LayoutRoot.Children.Add(PopUp);
+            // Built once here, as Source builds it, so the network list is in when the popup shows.
+            database = new DatabaseNetworkSelector(graphProvider, this);
         }
 
         private void importSocialNetworkButton_Click(object sender, RoutedEventArgs e)
@@ -112,6 +115,26 @@ namespace GraphDrawer.SocialNetworks
             PopUp.Closed += popUpClosed;
             PopUp.AddUserControl(generator);
             PopUp.Visibility = Visibility.Visible;
+        }
+
+        private void databaseNetworkButton_Click(object sender, RoutedEventArgs e)
+        {
+            popUpOk = new RoutedEventHandler(PopUp_View);
+            popUpClosed = new RoutedEventHandler(PopUp_Closed);
+
+            this.PopUp.btnOk.Content = "View on map";
+            PopUp.OK += popUpOk;
+            PopUp.Closed += popUpClosed;
+            PopUp.AddUserControl(database);
+            database.Init();
+            PopUp.Visibility = Visibility.Visible;
+        }
+
+        private void PopUp_View(object sender, RoutedEventArgs e)
+        {
+            PopUp.OK -= popUpOk;
+            // The viewer loads the chosen network by its name and takes this screen's place.
+            root.LoadSocialNetworksViewer(new SocialNetworkViewer(database.networksBox.SelectedItem.ToString()));
         }
 
         private void PopUp_Import(object sender, RoutedEventArgs e)
