@@ -97,9 +97,9 @@ namespace GraphDrawer
         }
 
         /// <summary>
-        /// Copies the chosen disease model and network into the simulation setup. Only the import
-        /// path sets condition, and only the generate path supplies a graph object instead of
-        /// GraphML.
+        /// Copies the chosen disease model and network into the simulation setup. The import path
+        /// sets condition from the GraphML and the generate path from the generator's condition
+        /// box; only the generate path supplies a graph object instead of GraphML.
         /// </summary>
         public void GetSetupSimulation()
         {
@@ -120,6 +120,7 @@ namespace GraphDrawer
             {
                 setup.SimulationSetup.diseaseModelGraphML = diseaseSource.GraphML;
                 setup.SimulationSetup.networkGraph = networkSource.generator.graph;
+                setup.SimulationSetup.condition = condition_tmp;
             }
             else if (networkSource.sourceMethod == typeof(DatabaseNetworkSelector))
             {
