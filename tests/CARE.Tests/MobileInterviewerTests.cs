@@ -71,6 +71,8 @@ public class MobileInterviewerTests
         Assert.Equal(2, added.Length);
         Assert.All(added, e => Assert.Equal(Program.nodeID.ToString(), Value(e, "leftNodeID")));
         Assert.All(added, e => Assert.Equal("9", Value(e, "netID")));
+        Assert.Equal(new[] { boxes[0].Text, boxes[2].Text }, added.Select(e => standIn.Data("people")
+            .Where(p => Value(p, "nodeID") == Value(e, "rightNodeID")).Select(p => Value(p, "name") + " " + Value(p, "surname")).Single()));
         Assert.Equal(Program.mainFormState, Program.cur_state);
     }
 
