@@ -57,7 +57,7 @@ namespace GraphDrawer
         /// </summary>
         void Wizard_Loaded(object sender, RoutedEventArgs e)
         {
-            if (ctrPageHost.Content == null)
+            if (ctrPageHost.GetValue(UserControl.ContentProperty) == null)
                 ctrPageHost.SwitchPage(Pages[0]);
         }
 
@@ -73,11 +73,12 @@ namespace GraphDrawer
 
         /// <summary>
         /// The current page is read from the host, because owners switch the host back to page 0
-        /// themselves on Finish and Exit.
+        /// themselves on Finish and Exit. UserControl.Content is protected, so it is read through
+        /// its public dependency property.
         /// </summary>
         private int CurrentPageIndex()
         {
-            return Pages.IndexOf(ctrPageHost.Content as UserControl);
+            return Pages.IndexOf(ctrPageHost.GetValue(UserControl.ContentProperty) as UserControl);
         }
 
         private void btNext_Click(object sender, RoutedEventArgs e)
