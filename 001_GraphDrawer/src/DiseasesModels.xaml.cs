@@ -34,6 +34,9 @@ namespace GraphDrawer
             InitializeComponent();
             this.root = root;
             PopUp.Visibility = System.Windows.Visibility.Collapsed;
+            // Spans every row and column of LayoutRoot, so the popup covers the whole screen.
+            Grid.SetRowSpan(PopUp, 3);
+            Grid.SetColumnSpan(PopUp, 2);
             LayoutRoot.Children.Add(PopUp);
 
             editor = new ModelEditor();

@@ -76,6 +76,8 @@ namespace GraphDrawer.SocialNetworks
 
             PopUp.Visibility = Visibility.Collapsed;
 
+            // Spans every row of LayoutRoot, so the popup covers the whole screen.
+            Grid.SetRowSpan(PopUp, 3);
             LayoutRoot.Children.Add(PopUp);
             // Built once here, as Source builds it, so the network list is in when the popup shows.
             database = new DatabaseNetworkSelector(graphProvider, this);
