@@ -79,7 +79,9 @@ namespace GraphDrawer.SocialNetworks
             // Spans every row of LayoutRoot, so the popup covers the whole screen.
             Grid.SetRowSpan(PopUp, 3);
             LayoutRoot.Children.Add(PopUp);
-            // Built once here, as Source builds it, so the network list is in when the popup shows.
+            // Built once here, as Source builds them, so the network list is in when the popup shows
+            // and only one generator answers the shared client's replies.
+            generator = new GenerateNetwork(graphProvider, this);
             database = new DatabaseNetworkSelector(graphProvider, this);
         }
 
@@ -104,8 +106,6 @@ namespace GraphDrawer.SocialNetworks
             // Leaves full-screen mode before the generator opens; saving from it later submits a
             // form on the hosting HTML page.
             Application.Current.Host.Content.IsFullScreen = false;
-             
-            generator = new GenerateNetwork(graphProvider, this);
 
             sourceMethod = generator.GetType();
 
