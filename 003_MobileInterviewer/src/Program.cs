@@ -17,6 +17,11 @@ namespace MobileInterviewer
         public const byte mainFormState = 3;
 
         static HelloForm helloForm = null;
+        /// <summary>
+        /// The hello screen that Main hands to Application.Run. Closing it would end the program,
+        /// so setState only hides it.
+        /// </summary>
+        static HelloForm runForm = null;
         static MainForm mainForm = null;
         static StartForm startForm = null;
         static NodeList nodeList = null;
@@ -33,7 +38,7 @@ namespace MobileInterviewer
         [MTAThread]
         static void Main()
         {
-            helloForm = new HelloForm();
+            helloForm = runForm = new HelloForm();
             Application.Run(helloForm);
         }
 
@@ -120,7 +125,7 @@ namespace MobileInterviewer
         {
             switch (state)
             {
-                // The new form is shown before the old one is hidden. The nodeList state reads the
+                // The new form is shown before the old one is closed. The nodeList state reads the
                 // static nodeID and netID, so set them first.
                 case helloFormState: helloForm = new HelloForm(); helloForm.Show(); break;
                 case startFormState: startForm = new StartForm(); startForm.Show(); break;
@@ -129,10 +134,10 @@ namespace MobileInterviewer
             }
             switch (cur_state)
             {
-                case 0: helloForm.Hide(); helloForm = null; break;
-                case 1: startForm.Hide(); startForm = null; break;
-                case 2: nodeList.Hide(); nodeList = null; break;
-                case 3: mainForm.Hide(); mainForm = null; break;
+                case 0: if (helloForm == runForm) helloForm.Hide(); else helloForm.Close(); helloForm = null; break;
+                case 1: startForm.Close(); startForm = null; break;
+                case 2: nodeList.Close(); nodeList = null; break;
+                case 3: mainForm.Close(); mainForm = null; break;
             }
             cur_state = state;
             // The old form's reference is cleared before this runs, so this collection can include
