@@ -28,8 +28,8 @@ namespace GraphDrawer
 
         public void Init()
         {
-            // Enables OK only once diseases are loaded; if the list comes later, this must be
-            // called again to enable it.
+            // Enables OK only once diseases are loaded; if the list comes later, the load handler
+            // calls this again.
             if (diseasesBox.Items.Count > 0)
                 wc.PopUp.btnOk.IsEnabled = true;
         }
@@ -43,6 +43,9 @@ namespace GraphDrawer
             }
             if (diseasesBox.Items.Count > 0)
                 diseasesBox.SelectedItem = diseasesBox.Items[0];
+            // The popup may already show this selector; another hosted panel leaves Parent null.
+            if (Parent != null)
+                Init();
         }
 
         void cl_GetDiseaseCompleted(object sender, GetDiseaseCompletedEventArgs e)

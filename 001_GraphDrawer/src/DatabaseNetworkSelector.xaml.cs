@@ -36,7 +36,7 @@ namespace GraphDrawer
         public void Init()
         {
             // OK is enabled only when the list has already loaded; if Init runs before
-            // GetAvailableNets completes, nothing enables it here.
+            // GetAvailableNets completes, the load handler calls this again.
             if (networksBox.Items.Count > 0) wc.PopUp.btnOk.IsEnabled = true;
         }
 
@@ -47,6 +47,9 @@ namespace GraphDrawer
             // Selecting the first entry raises SelectionChanged, which requests that network's
             // GraphML.
             if (networksBox.Items.Count > 0) networksBox.SelectedItem = networksBox.Items[0];
+            // The popup may already show this selector; another hosted panel leaves Parent null.
+            if (Parent != null)
+                Init();
         }
 
         void graphProvider_netToGraphmlCompleted(object sender, netToGraphmlCompletedEventArgs e)

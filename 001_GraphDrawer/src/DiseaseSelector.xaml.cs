@@ -56,9 +56,9 @@ namespace GraphDrawer
             popUpOk = new RoutedEventHandler(PopUp_OK);
             popUpClosed = new RoutedEventHandler(PopUp_Closed);
 
-            // Handlers are added on every click but only OK is removed later; popUpClosed stays
-            // subscribed and accumulates across openings.
+            // Closed is removed before it is added, so it stays subscribed once across openings.
             wc.PopUp.OK += popUpOk;
+            wc.PopUp.Closed -= popUpClosed;
             wc.PopUp.Closed += popUpClosed;
             wc.PopUp.AddUserControl(database);
 
@@ -75,6 +75,7 @@ namespace GraphDrawer
             popUpClosed = new RoutedEventHandler(PopUp_Closed);
 
             wc.PopUp.OK += popUpOk;
+            wc.PopUp.Closed -= popUpClosed;
             wc.PopUp.Closed += popUpClosed;
             wc.PopUp.AddUserControl(import);
             

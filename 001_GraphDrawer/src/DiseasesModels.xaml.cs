@@ -45,6 +45,7 @@ namespace GraphDrawer
             // unobserved.
             cl.GetAvailableDiseasesCompleted += new System.EventHandler<GetAvailableDiseasesCompletedEventArgs>(cl_GetAvailableDiseasesCompleted);
             cl.GetDiseaseCompleted += new System.EventHandler<GetDiseaseCompletedEventArgs>(cl_GetDiseaseCompleted);
+            cl.RemoveDiseaseCompleted += new System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>(cl_RemoveDiseaseCompleted);
             graphProvider.CreateDiseaseModelGraphCompleted += new System.EventHandler<CreateDiseaseModelGraphCompletedEventArgs>(graphProvider_CreateDiseaseModelGraphCompleted);
             cl.GetAvailableDiseasesAsync();
         }
@@ -78,12 +79,12 @@ namespace GraphDrawer
                         // A null coordinate keeps the centre default; a non-numeric value makes
                         // double.Parse throw.
                         if (pair.Value != null)
-                            x = double.Parse(pair.Value);
+                            x = double.Parse(pair.Value, System.Globalization.CultureInfo.InvariantCulture);
                     }
                     else if (pair.Key == "nodeY")
                     {
                         if (pair.Value != null)
-                            y = double.Parse(pair.Value);
+                            y = double.Parse(pair.Value, System.Globalization.CultureInfo.InvariantCulture);
                     }
                 // A duplicate vertex Id makes Dictionary.Add throw.
                 CreateNode(map, el.Id, x, y, name, color);
@@ -200,10 +201,12 @@ namespace GraphDrawer
 
         /// <summary>
         /// Parses a colour name or hex string through XAML so any value a brush attribute accepts
-        /// works; an unknown name makes XamlReader.Load throw.
+        /// works; an unknown name makes XamlReader.Load throw, and a missing one gives Transparent.
         /// </summary>
         public static Color FromKnownColor(string colorName)
         {
+            if (string.IsNullOrEmpty(colorName))
+                return Colors.Transparent;
             string xamlSnippet =
                 "<Line " +
                 "xmlns=\"http://schemas.microsoft.com/winfx/2006/xaml/presentation\" " +
@@ -238,9 +241,11 @@ namespace GraphDrawer
                 Diseases.Items.Add(s);
             if (Diseases.Items.Count > 0)
             {
+                // SelectionChanged is detached while SelectedIndex is set, so only the request
+                // below is sent.
+                Diseases.SelectionChanged -= new SelectionChangedEventHandler(Diseases_SelectionChanged);
                 Diseases.SelectedIndex = (previousIndex >= 0 && previousIndex < Diseases.Items.Count) ? previousIndex : 0;
-                // Setting SelectedIndex raises SelectionChanged, which also clears and requests
-                // the disease, so the request below can be sent twice.
+                Diseases.SelectionChanged += new SelectionChangedEventHandler(Diseases_SelectionChanged);
                 rootCanvas.Children.Clear();
 
                 if (Diseases.SelectedItem != null)
@@ -284,13 +289,15 @@ namespace GraphDrawer
         private static RoutedEventHandler popUpClosed;
 
         /// <summary>
-        /// Handlers are stored in statics so they can be removed later; each click adds them again.
+        /// Handlers are stored in statics so they can be removed later; each click removes Closed
+        /// before adding it again, so it stays subscribed once.
         /// </summary>
         private void CreateNewModel_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             popUpOk = new RoutedEventHandler(PopUp_OK);
             popUpClosed = new RoutedEventHandler(PopUp_Closed);
             PopUp.OK += popUpOk;
+            PopUp.Closed -= popUpClosed;
             PopUp.Closed += popUpClosed;
 
             PopUp.AddUserControl(new ModelEditor());
@@ -306,14 +313,17 @@ namespace GraphDrawer
         {
             if(Diseases.SelectedItem != null)
             {
-                // Remove and reload are both asynchronous and not chained, so the list may come
-                // back before the removal is applied.
+                // The list is reloaded once the removal completes, in cl_RemoveDiseaseCompleted.
                 cl.RemoveDiseaseAsync(Diseases.SelectedItem.ToString());
-                cl.GetAvailableDiseasesAsync();
 
                 Description.Text = string.Empty;
                 DescriptionEdit.Text = string.Empty;
             }
+        }
+
+        void cl_RemoveDiseaseCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            cl.GetAvailableDiseasesAsync();
         }
 
         private void PopUp_OK(object sender, System.Windows.RoutedEventArgs e)

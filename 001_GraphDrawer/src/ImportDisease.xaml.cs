@@ -30,7 +30,8 @@ namespace GraphDrawer
             // ShowDialog returns a nullable bool, and Value reads whether the user picked a file.
             if (openFileDialog.ShowDialog().Value)
             {
-                this.modelML = openFileDialog.File.OpenText().ReadToEnd();
+                using (StreamReader reader = openFileDialog.File.OpenText())
+                    this.modelML = reader.ReadToEnd();
                 // OK is enabled only after a file has been read, so the wizard cannot go on
                 // without a model.
                 this.wc.PopUp.btnOk.IsEnabled = true;

@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.IO;
 
 namespace GraphDrawer
 {
@@ -24,7 +25,8 @@ namespace GraphDrawer
             openFileDialog.Filter = "XML Files (*.xml)|*.xml|GraphML Files (*.graphml)|*.graphml";
             if (openFileDialog.ShowDialog().Value)
             {
-                this.graphML = openFileDialog.File.OpenText().ReadToEnd();
+                using (StreamReader reader = openFileDialog.File.OpenText())
+                    this.graphML = reader.ReadToEnd();
                 // OK is enabled only after a file has been read, so no owner goes on without a
                 // network.
                 this.wc.PopUp.btnOk.IsEnabled = true;

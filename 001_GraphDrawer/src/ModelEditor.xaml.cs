@@ -42,7 +42,11 @@ namespace GraphDrawer
         Brush normalBrush = new SolidColorBrush(Colors.Black);
         Brush highlightedBrush = new SolidColorBrush(Colors.Yellow);
 
-        GraphDrawer.GraphProvider.DiseaseModelGraph graph = new GraphDrawer.GraphProvider.DiseaseModelGraph();
+        GraphDrawer.GraphProvider.DiseaseModelGraph graph = new GraphDrawer.GraphProvider.DiseaseModelGraph()
+        {
+            Vertices = new System.Collections.ObjectModel.ObservableCollection<SilverLightDiseaseModelNode>(),
+            Edges = new System.Collections.ObjectModel.ObservableCollection<SimpleDiseaseModelEdge>()
+        };
 
         public string StartState = string.Empty;
 
@@ -67,11 +71,16 @@ namespace GraphDrawer
         }
 
         /// <summary>
-        /// Fills the state-name combo from the service reply and selects the first entry. e.Result
-        /// is read without checking e.Error.
+        /// Fills the state-name combo from the service reply and selects the first entry. A failed
+        /// call is shown in a message box and leaves the combo empty.
         /// </summary>
         void graphProvider_GetDiseaseModelStateNamesCompleted(Object sender, GetDiseaseModelStateNamesCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             foreach (string state in e.Result)
             {
                 popup.ComboBoxStateNames.Items.Add(state);
@@ -153,8 +162,6 @@ namespace GraphDrawer
             graphml.graph.parseedgeids = "free";
             graphml.graph.parsenodeids = "free";
             graphml.graph.edgedefault = "directed";
-            // Edges and Vertices stay null until the first edge or node is added, so saving an
-            // empty graph throws here.
             graphml.graph.parseedges = graph.Edges.Count;
             graphml.graph.parsenodes = graph.Vertices.Count;
 
@@ -207,7 +214,7 @@ namespace GraphDrawer
                 foreach (graphmlKey key in graphml.key.Where(o => o.@for == "edge"))
                 {
                     graphmlGraphEdgeData data = new graphmlGraphEdgeData();
-                    data.key = key.attrname;
+                    data.key = key.id;
                     data.Value = graph.Edges[i].GetType().GetProperty(key.attrname).GetValue(graph.Edges[i], null).ToString();
                     lstGraphEdgeData.Add(data);
                 }
@@ -223,27 +230,39 @@ namespace GraphDrawer
         }
 
         /// <summary>
-        /// Cancelling the dialog leaves the drawn line on the canvas and in the connectors' line
-        /// lists. It is only released from the fields here.
+        /// Cancelling the dialog removes the drawn line from the canvas and the connectors' line
+        /// lists, then releases it from the fields.
         /// </summary>
         void edge_Closed(object sender, RoutedEventArgs e)
         {
+            if (lineCanvas != null)
+                RemoveLine(lineCanvas);
             lastEdge = null;
             lastConector = null;
             lineCanvas = null;
         }
         /// <summary>
-        /// Builds the model edge from the dialog once the user confirms. Convert.ToInt32 throws on
-        /// non-numeric text in the condition and time fields. The edge links node Ids, so StartNode
-        /// and the target connector's ModelNode must still be set from the drag.
+        /// Builds the model edge from the dialog once the user confirms. Non-numeric text in the
+        /// condition, time or probability fields shows a message and reopens the dialog with the
+        /// line still pending. The edge links node Ids, so StartNode and the target connector's
+        /// ModelNode must still be set from the drag.
         /// </summary>
         void edge_OK(object sender, RoutedEventArgs e)
         {
+            int condition, minTime, maxTime;
+            double probability = edgePopUp.Probability;
+            if (!int.TryParse(edgePopUp.condition.Text, out condition) || !int.TryParse(edgePopUp.minTime.Text, out minTime)
+                || !int.TryParse(edgePopUp.maxTime.Text, out maxTime) || double.IsNaN(probability))
+            {
+                MessageBox.Show("Condition, min time and max time must be whole numbers, and probability a number.");
+                edgePopUp.Visibility = Visibility.Visible;
+                return;
+            }
             lastEdge = new SimpleDiseaseModelEdge();
-            lastEdge.Condition = Convert.ToInt32(edgePopUp.condition.Text);
-            lastEdge.probability = edgePopUp.Probability;
-            lastEdge.minTime = Convert.ToInt32(edgePopUp.minTime.Text);
-            lastEdge.maxTime = Convert.ToInt32(edgePopUp.maxTime.Text);
+            lastEdge.Condition = condition;
+            lastEdge.probability = probability;
+            lastEdge.minTime = minTime;
+            lastEdge.maxTime = maxTime;
             lastEdge.Source = StartNode.node.Id;
             lastEdge.Target = (lastConector.Parent as ModelNode).node.Id;
             if (graph.Edges == null)
@@ -320,8 +339,8 @@ namespace GraphDrawer
             node.stateName = popup.NodeName;
             node.stateClass = popup.StateClass;
             node.nodeColor = popup.NodeColor.ToString();
-            node.nodeX = parent.GetValue(Canvas.LeftProperty).ToString();
-            node.nodeY = parent.GetValue(Canvas.TopProperty).ToString();
+            node.nodeX = ((double)parent.GetValue(Canvas.LeftProperty)).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            node.nodeY = ((double)parent.GetValue(Canvas.TopProperty)).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             if (graph.Vertices == null)
                 graph.Vertices = new System.Collections.ObjectModel.ObservableCollection<SilverLightDiseaseModelNode>();
@@ -356,10 +375,12 @@ namespace GraphDrawer
         /// <summary>
         /// On release, the connector under the pointer completes the edge and the edge dialog
         /// opens. If none is hit, the half-drawn line is discarded. lastConector must still be the
-        /// capturing source connector here.
+        /// capturing source connector here; a release that did not start on a connector is ignored.
         /// </summary>
         void selectorCanvas_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
+            if (!isDrawingConnection)
+                return;
             lastConector.ReleaseMouseCapture();
             bool flag = false;
 
@@ -371,20 +392,18 @@ namespace GraphDrawer
                     foreach (Connector connector in card.connectors)
                     {
                         // Hit test in the connector's own coordinates, against its Width by Height
-                        // box. The source connector is also tested, so releasing on it connects a
-                        // node to itself.
+                        // box. The source connector is skipped, so releasing on it, or clicking it
+                        // without dragging, discards the line.
                         Point p = e.GetPosition(connector);
                         double connectorLeftPositioon = 0;
                         double connectorRightPositioon = connector.Width;
                         double connectorTopPositioon = 0;
                         double connectorBottomPositioon = connector.Height;
 
-                        if (p.X >= connectorLeftPositioon && p.X <= connectorRightPositioon
+                        if (connector != lastConector && p.X >= connectorLeftPositioon && p.X <= connectorRightPositioon
                             && p.Y >= connectorTopPositioon && p.Y <= connectorBottomPositioon)
                         {
                             flag = true;
-                            // Dictionary.Add throws if this line is already registered on the
-                            // connector.
                             connector.lines.Add(lineCanvas, true);
 
                             // From here on lastConector names the target connector, and edge_OK
@@ -410,7 +429,8 @@ namespace GraphDrawer
             }
             if (!flag)
             {
-                rootCanvas.Children.Remove(lineCanvas);
+                if (lineCanvas != null)
+                    rootCanvas.Children.Remove(lineCanvas);
                 lastEdge = null;
 
                 lastConector = null;
@@ -509,8 +529,8 @@ namespace GraphDrawer
 
                     if (parentCanvas is ModelNode)
                     {
-                        (parentCanvas as ModelNode).node.nodeX = newLeft.ToString();
-                        (parentCanvas as ModelNode).node.nodeY = newTop.ToString();
+                        (parentCanvas as ModelNode).node.nodeX = newLeft.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                        (parentCanvas as ModelNode).node.nodeY = newTop.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     }
 
                     #region для связей
@@ -810,7 +830,7 @@ namespace GraphDrawer
                 X1 = 1,
                 X2 = selectorHeight - 1,
                 Y1 = selectorWidth / 2.0,
-                Y2 = selectorWidth / 2
+                Y2 = selectorWidth / 2.0
             };
 
             var line2 = new Line()

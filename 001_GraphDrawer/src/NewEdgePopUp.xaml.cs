@@ -51,17 +51,21 @@ namespace GraphDrawer
 
         #region public methods
 
+        /// <summary>
+        /// 0 when the field is empty, NaN when its text is not a number.
+        /// </summary>
         public double Probability
         {
             get
             {
+                double probability;
                 if (String.IsNullOrEmpty(Name.Text))
                 {
                     return 0;
                 }
                 else
                 {
-                    return Convert.ToDouble(Name.Text);
+                    return double.TryParse(Name.Text, out probability) ? probability : double.NaN;
                 }
             }
         }
