@@ -106,9 +106,12 @@ namespace GraphDrawer
             // The layout names fill the chooser before any layout is set. The currentlayout setter
             // depends on typeMap for that reason.
             typeMap = Layout.ChildTypesNames(typeof(Layout));
+            this.layoutChooser.Items.Clear();
             foreach (var type in typeMap)
                 this.layoutChooser.Items.Add(type.Key);
 
+            this.stateChooser.Items.Clear();
+            legend.Children.Clear();
             foreach (string state in simulationPage.GetAvailableStates())
             {
                 this.stateChooser.Items.Add(state);
@@ -128,14 +131,19 @@ namespace GraphDrawer
 
                 legend.Children.Add(p);
             }
+            // Each handler is removed before it is added, so a reload leaves it subscribed once.
+            cl.GetAvailableMethodsOfCentralityCompleted -= new EventHandler<GetAvailableMethodsOfCentralityCompletedEventArgs>(cl_GetAvailableMethodsOfCentralityCompleted);
             cl.GetAvailableMethodsOfCentralityCompleted += new EventHandler<GetAvailableMethodsOfCentralityCompletedEventArgs>(cl_GetAvailableMethodsOfCentralityCompleted);
             cl.GetAvailableMethodsOfCentralityAsync();
 
+            cl.ComputeCentralityCompleted -= new EventHandler<ComputeCentralityCompletedEventArgs>(cl_ComputeCentralityCompleted);
             cl.ComputeCentralityCompleted += new EventHandler<ComputeCentralityCompletedEventArgs>(cl_ComputeCentralityCompleted);
             try
             {
                 this.SuspendLayout();
+                cl.StartSimulationCompleted -= new EventHandler<StartSimulationCompletedEventArgs>(cl_StartSimulationCompleted);
                 cl.StartSimulationCompleted += new EventHandler<StartSimulationCompletedEventArgs>(cl_StartSimulationCompleted);
+                cl.NextStepCompleted -= new EventHandler<NextStepCompletedEventArgs>(cl_NextStepCompleted);
                 cl.NextStepCompleted += new EventHandler<NextStepCompletedEventArgs>(cl_NextStepCompleted);
                 // The first load starts a simulation on the server. A reload with a graph already
                 // held rebuilds the view from m_graph without another call.
@@ -144,17 +152,29 @@ namespace GraphDrawer
                 else
                     cl_CreateGraphCompleted(null, new CreateGraphCompletedEventArgs(new object[] { m_graph },null,false,null));
             }
-            catch
+            catch (Exception exc)
             {
-
+                // Shown like a layout failure. The panel is resumed only when a layout is there
+                // for its buttons to act on.
+                this.MainCanvas.Children.Add(new TextBlock() { Text = exc.Message });
+                if (currentlayout != null)
+                    this.ResumeLayout();
             }
         }
 
         void cl_StartSimulationCompleted(object sender, StartSimulationCompletedEventArgs e)
         {
+            // A failed start leaves no graph, so the panel stays suspended and only the message
+            // is shown.
+            if (e.Error != null)
+            {
+                this.MainCanvas.Children.Add(new TextBlock() { Text = e.Error.Message });
+                return;
+            }
             cl_CreateGraphCompleted(sender, new CreateGraphCompletedEventArgs(new object[] { e.Result },e.Error,e.Cancelled,e.UserState));
             // The maximum step count is requested only after the graph exists. Its reply is what
             // enables Run and Next step.
+            cl.getSimulationMaxTimeCompleted-=new EventHandler<getSimulationMaxTimeCompletedEventArgs>(cl_getMaxSimTimeCompleted);
             cl.getSimulationMaxTimeCompleted+=new EventHandler<getSimulationMaxTimeCompletedEventArgs>(cl_getMaxSimTimeCompleted);
             cl.getSimulationMaxTimeAsync();
         }
@@ -186,7 +206,14 @@ namespace GraphDrawer
         void cl_ComputeCentralityCompleted(object sender, ComputeCentralityCompletedEventArgs e)
         {
             // The centrality service returns a new graph object, so the map is re-keyed by Id
-            // before maxID is used to look up a visual item.
+            // before maxID is used to look up a visual item. A failed call keeps the current graph
+            // and only re-enables the panel.
+            if (e.Error != null)
+            {
+                this.MainCanvas.Children.Add(new TextBlock() { Text = e.Error.Message });
+                this.ResumeLayout();
+                return;
+            }
             m_graph = e.Result;
             UpdateMap();
 
@@ -229,6 +256,7 @@ namespace GraphDrawer
 
         void cl_GetAvailableMethodsOfCentralityCompleted(object sender, GetAvailableMethodsOfCentralityCompletedEventArgs e)
         {
+            this.centralityChooser.Items.Clear();
             foreach (string method in e.Result)
                 this.centralityChooser.Items.Add(method);
         }
@@ -243,18 +271,25 @@ namespace GraphDrawer
             graph.Edges = new ObservableCollection<EdgeItem>();
 
             // Each graph load starts with a radial tree layout. All nodes are placed on the
-            // anchor, and the layout spreads them over 100 iterations.
+            // anchor, and the layout spreads them over 100 iterations. A reload first takes the
+            // previous layout off the canvas.
+            if (this.currentlayout != null)
+                this.MainCanvas.Children.Remove(this.currentlayout);
             this.currentlayout = new RadialTreeLayout("", graph, 100);
             this.currentlayout.setLayoutAnchor(new Point(simulationPage.ActualWidth / 2, simulationPage.ActualHeight / 2));
 
             this.currentlayout.Width = simulationPage.ActualWidth;
             this.currentlayout.Height = simulationPage.ActualHeight;
 
-            // These mouse handlers are attached on every graph load, so repeated loads stack
-            // duplicate pan handlers on the page.
+            // These mouse handlers are removed before they are attached, so repeated loads keep
+            // one set of pan handlers on the page.
+            simulationPage.MouseLeftButtonDown -= new MouseButtonEventHandler(simulationPage_MouseLeftButtonDown);
             simulationPage.MouseLeftButtonDown += new MouseButtonEventHandler(simulationPage_MouseLeftButtonDown);
+            simulationPage.MouseLeftButtonUp -= new MouseButtonEventHandler(simulationPage_MouseLeftButtonUp);
             simulationPage.MouseLeftButtonUp += new MouseButtonEventHandler(simulationPage_MouseLeftButtonUp);
+            simulationPage.MouseLeave -= new MouseEventHandler(simulationPage_MouseLeave);
             simulationPage.MouseLeave += new MouseEventHandler(simulationPage_MouseLeave);
+            simulationPage.MouseMove -= new MouseEventHandler(simulationPage_MouseMove);
             simulationPage.MouseMove += new MouseEventHandler(simulationPage_MouseMove);
 
             // The map is cleared and refilled so its keys are exactly this result's vertices,
@@ -367,12 +402,12 @@ namespace GraphDrawer
                         stateName = kvp.Value;
                     }
 
-                // If no state matches, i ends at Items.Count, which is past the last index.
+                // If no state matches, i ends at Items.Count and the chooser shows no state.
                 int i = 0;
                 for (; i < stateChooser.Items.Count; i++)
                     if (stateChooser.Items[i].ToString() == stateName)
                         break;
-                stateChooser.SelectedIndex = i;
+                stateChooser.SelectedIndex = i < stateChooser.Items.Count ? i : -1;
 
                 (nodeCanvas.Children[0] as Ellipse).Fill = new SolidColorBrush(Color.FromArgb(128, 55, 55, 100));
                 (nodeCanvas.Children[0] as Ellipse).Stroke = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
@@ -473,13 +508,17 @@ namespace GraphDrawer
 
         private void StateChooser_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            this.ChangeNodeState(((Graph)this.currentlayout.Graph).SelectedNode as NodeItem);
+            // Before the first graph arrives there is no layout, and so no selected node.
+            if (this.currentlayout != null)
+                this.ChangeNodeState(((Graph)this.currentlayout.Graph).SelectedNode as NodeItem);
         }
 
         private void ChangeNodeState(NodeItem node)
         {
-            // Looks the element up by its visual item. With no node selected this lookup finds no
-            // match and First throws.
+            // Looks the element up by its visual item. With no node selected, or no state chosen,
+            // there is nothing to change.
+            if (node == null || this.stateChooser.SelectedItem == null)
+                return;
             GraphElement graphNode = (from v in simulationPage.map where v.Value == node select v.Key).First();
             // Every "stateName" entry is overwritten with the chooser value and sent to the server
             // under the session token.
@@ -512,9 +551,8 @@ namespace GraphDrawer
             {
                 detail += "  "+kvp.Key + " = " + kvp.Value + "  \n";
             }
-            // Drops the final newline so the tooltip has no empty last line. If the node has no
-            // keys, detail is empty and Substring throws.
-            detail = detail.Substring(0, detail.Length-1);
+            // Drops the final newline so the tooltip has no empty last line.
+            detail = detail.TrimEnd('\n');
             TextBlock details=new TextBlock(){Text=detail,FontSize=12};
             Canvas back = new Canvas();
             // ActualWidth and ActualHeight are read before the TextBlock is measured. This sizes
@@ -569,7 +607,8 @@ namespace GraphDrawer
             // Captures the anchor before anything changes, because a new layout instance would
             // otherwise start from its own default anchor.
             Point lastAnchorPosition = this.currentlayout.getLayoutAnchor();
-            noZoomValueChanged = true;
+            // Only a real change raises ValueChanged, so the flag is set only when one will.
+            noZoomValueChanged = this.zoom.Value != 5;
             this.zoom.Value = 5;
             
             if (layoutChanged)
@@ -726,7 +765,16 @@ namespace GraphDrawer
         {
             // The server result is matched to local elements by Id and not by reference. This is
             // because the map keys are the GraphElement objects the view already holds. Each key
-            // is updated in place, so other references to it see the new state.
+            // is updated in place, so other references to it see the new state. A failed step is
+            // shown, ends a continuous run and re-enables Next step.
+            if (e.Error != null)
+            {
+                this.MainCanvas.Children.Add(new TextBlock() { Text = e.Error.Message });
+                Run.Content = "Run";
+                isContinous = false;
+                nextStep.IsEnabled = true;
+                return;
+            }
             foreach (KeyValuePair<GraphElement, VisualItem> kvp in simulationPage.map)
             {
                 foreach (GraphElement newNode in e.Result.Vertices)
@@ -809,8 +857,7 @@ namespace GraphDrawer
         {
             // This flag is set by BalanceGraph_Click just before it resets the slider to 5, so
             // that one change is skipped. The flag is cleared here, so only the next ValueChanged
-            // is ignored. If the slider was already at 5, no change event fires and the flag stays
-            // set. The user's next zoom is then swallowed.
+            // is ignored. If the slider was already at 5, the flag is not set.
             if (this.currentlayout == null || noZoomValueChanged)
             {
                 noZoomValueChanged = false;

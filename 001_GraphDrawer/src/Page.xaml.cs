@@ -35,7 +35,7 @@ namespace GraphDrawer
         private String creationType;
         private Graph generatedGraph;
         /// <summary>
-        /// In continuous mode isNextStep is true while a NextStep request is outstanding. The timer
+        /// isNextStep is true while a NextStep request is outstanding, in either mode. The timer
         /// sends a new request only when it is false, so at most one is in flight.
         /// </summary>
         private Boolean isNextStep = false, isContinous = false;
@@ -185,6 +185,17 @@ namespace GraphDrawer
         /// </summary>
         private void cl_NextStepCompleted(object sender, GraphDrawer.GraphProvider.NextStepCompletedEventArgs e)
         {
+            // A failed step is shown in Details and ends a continuous run, so Next Step is usable
+            // again.
+            if (e.Error != null)
+            {
+                Details.Text = e.Error.Message;
+                Run.Content = "Run";
+                isNextStep = false;
+                isContinous = false;
+                NextStep.IsEnabled = true;
+                return;
+            }
             foreach (var p in _v._nodeState)
             {
                 TextBlock t = null;
@@ -216,12 +227,10 @@ namespace GraphDrawer
                         break;
                     }
             }
-            // In continuous mode this flips isNextStep back to false, which lets the next tick
-            // send the following request. In manual mode it re-enables the button that the click
-            // disabled.
-            if (isContinous == true)
-                isNextStep = !isNextStep;
-            else
+            // No request is outstanding any more, so in continuous mode the next tick may send the
+            // following one. In manual mode the button that the click disabled is re-enabled.
+            isNextStep = false;
+            if (isContinous == false)
                 NextStep.IsEnabled = true;
 
             _v.StepLayout();
@@ -233,12 +242,15 @@ namespace GraphDrawer
         {
             _v.StepLayout();
             // Checked after StepLayout, so the final state still gets one layout step. Clearing
-            // both flags also stops the request check below from firing.
+            // both flags also stops the request check below from firing, and Run and Next Step
+            // are set back as after Stop.
             if (simNumber == 10) {
                 isNextStep = false;
                 isContinous = false;
                 simNumber = 0;
                 _timer.Stop();
+                Run.Content = "Run";
+                NextStep.IsEnabled = true;
             }
             if (isContinous == true && isNextStep == false)
             {
@@ -273,27 +285,31 @@ namespace GraphDrawer
 
         private void NextStep_Button_Click(Object sender, RoutedEventArgs e)
         {
-            // Stays disabled until the request completes, so manual steps cannot overlap.
+            // Stays disabled until the request completes, so manual steps cannot overlap. The
+            // request counts as outstanding, so Run sends none until it completes.
             NextStep.IsEnabled = false;
+            isNextStep = true;
             cl.NextStepAsync(token);
         }
 
         private void Run_Button_Click(Object sender, RoutedEventArgs e)
         {
-            // Stop does not cancel a request already sent. When that request completes,
-            // isContinous is false, so Next Step is re-enabled.
+            // Stop does not cancel a request already sent: Next Step stays disabled until that
+            // request completes, and a restart sends nothing before then. Run starts the timer
+            // again after the tenth state stopped it.
             if (isContinous == false)
             {
                 Run.Content = "Stop";
                 isContinous = true;
-                isNextStep = false;
                 NextStep.IsEnabled = false;
+                if (_timer != null)
+                    _timer.Start();
             }
             else
             {
                 Run.Content = "Run";
                 isContinous = false;
-                NextStep.IsEnabled = true;
+                NextStep.IsEnabled = !isNextStep;
             }
         }
 
