@@ -20,8 +20,8 @@ namespace GraphDrawer
         private IWizardController wc;
 
         /// <summary>
-        /// The handler is kept in a field so PopUp_OK removes the same delegate that each click
-        /// added.
+        /// The handler is kept in a field so PopUp_OK, or PopUp_Closed when the popup is closed
+        /// without OK, removes the same delegate that each click added.
         /// </summary>
         private static RoutedEventHandler popUpOk;
 
@@ -42,6 +42,8 @@ namespace GraphDrawer
             sourceMethod = import.GetType();
             popUpOk = PopUp_OK;
             wc.PopUp.OK += popUpOk;
+            wc.PopUp.Closed -= PopUp_Closed;
+            wc.PopUp.Closed += PopUp_Closed;
             wc.PopUp.AddUserControl(import);
             wc.PopUp.Visibility = Visibility.Visible;
         }
@@ -56,6 +58,8 @@ namespace GraphDrawer
             sourceMethod = generator.GetType();
             popUpOk = PopUp_OK;
             wc.PopUp.OK += popUpOk;
+            wc.PopUp.Closed -= PopUp_Closed;
+            wc.PopUp.Closed += PopUp_Closed;
             wc.PopUp.AddUserControl(generator);
             wc.PopUp.Visibility = Visibility.Visible;  
         }
@@ -66,6 +70,8 @@ namespace GraphDrawer
             sourceMethod = database.GetType();
             popUpOk = PopUp_OK;
             wc.PopUp.OK += popUpOk;
+            wc.PopUp.Closed -= PopUp_Closed;
+            wc.PopUp.Closed += PopUp_Closed;
             wc.PopUp.AddUserControl(database);
             // Init runs after the selector is placed in the popup and before the popup is shown.
             database.Init(); 
@@ -85,5 +91,10 @@ namespace GraphDrawer
             // OK.
             isSelectedSource(sender, e); 
         } 
+
+        private void PopUp_Closed(Object sender, RoutedEventArgs e)
+        {
+            wc.PopUp.OK -= popUpOk;
+        }
     }
 }

@@ -141,9 +141,9 @@ namespace GraphDrawer
                         alreadyAdded = true;
                     }
                 }
-                // Geocoding is requested only when neither coordinate was found; a vertex with
-                // just one of them gets no pin.
-                if (!l_x.HasValue && !l_y.HasValue)
+                // Geocoding is requested when either coordinate is missing, so a vertex with just
+                // one of them still gets a pin and the edges can be drawn.
+                if (!l_x.HasValue || !l_y.HasValue)
                 {
                     foreach (var item in m_graph.Vertices[i].Keys)
                     {

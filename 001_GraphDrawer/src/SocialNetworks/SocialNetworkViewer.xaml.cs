@@ -85,9 +85,9 @@ namespace GraphDrawer.SocialNetworks
                         added = true;
                     }
                 }
-                // A geocode request is sent only when neither coordinate was found; a vertex with
-                // just one of them gets no pushpin.
-                if (!latitude.HasValue && !longitude.HasValue)
+                // A geocode request is sent when either coordinate is missing, so a vertex with just
+                // one of them still gets a pushpin and the edges can be added.
+                if (!latitude.HasValue || !longitude.HasValue)
                     foreach (var elemPair in elem.Keys)
                     {
                         if (elemPair.Key == "location")

@@ -23,9 +23,8 @@ namespace GraphDrawer.SocialNetworks
 	public partial class SocialNetworksList : UserControl, IWizardController, ILayoutControler
     {
         /// <summary>
-        /// One client shared by every instance; each import adds another
-        /// CreateGraphFromGraphMLCompleted handler to it, so a later import runs every handler
-        /// added before it.
+        /// One client shared by every instance; each import removes its
+        /// CreateGraphFromGraphMLCompleted handler before adding it, so each result runs it once.
         /// </summary>
         public static readonly GraphProviderServiceSoapClient graphProvider = new GraphProviderServiceSoapClient();
         /// <summary>
@@ -94,9 +93,11 @@ namespace GraphDrawer.SocialNetworks
             // Kept in a static field so the same delegate instance can be removed from PopUp.OK
             // later; a new delegate would not match and the handler would stay attached.
             popUpOk = new RoutedEventHandler(PopUp_Import);
+            popUpClosed = new RoutedEventHandler(PopUp_Closed);
 
             this.PopUp.btnOk.Content = "OK";
             PopUp.OK += popUpOk;
+            PopUp.Closed += popUpClosed;
             PopUp.AddUserControl(import);
             PopUp.Visibility = Visibility.Visible;
         }
@@ -147,6 +148,7 @@ namespace GraphDrawer.SocialNetworks
             graphML = import.graphML;
 
             // The result arrives asynchronously in graphProvider_GetGraph.
+            graphProvider.CreateGraphFromGraphMLCompleted -= new EventHandler<CreateGraphFromGraphMLCompletedEventArgs>(graphProvider_GetGraph);
             graphProvider.CreateGraphFromGraphMLCompleted += new EventHandler<CreateGraphFromGraphMLCompletedEventArgs>(graphProvider_GetGraph);
             graphProvider.CreateGraphFromGraphMLAsync(graphML);
         }
@@ -218,8 +220,8 @@ namespace GraphDrawer.SocialNetworks
             // reads it.
             typeMap = Layout.ChildTypesNames(typeof(Layout));
 
-            // Items are added on every import and never cleared, so a second import lists each
-            // layout twice.
+            // Cleared first, so a second import does not list each layout twice.
+            this.layoutChooser.Items.Clear();
             foreach (var keyValue in typeMap)
                 this.layoutChooser.Items.Add(keyValue.Key);
 
@@ -237,6 +239,12 @@ namespace GraphDrawer.SocialNetworks
 
             currentlayout.Width = (double)this.ActualWidth;
             currentlayout.Height = (double)this.ActualHeight;
+            // Removed before they are added, so a later import does not move the nodes twice per
+            // drag.
+            this.MouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler(rootCanvas_MouseLeftButtonDown);
+            this.MouseLeftButtonUp -= new System.Windows.Input.MouseButtonEventHandler(rootCanvas_MouseLeftButtonUp);
+            this.MouseLeave -= new System.Windows.Input.MouseEventHandler(rootCanvas_MouseLeave);
+            this.MouseMove -= new System.Windows.Input.MouseEventHandler(rootCanvas_MouseMove);
             this.MouseLeftButtonDown +=
                 new System.Windows.Input.MouseButtonEventHandler(rootCanvas_MouseLeftButtonDown);
             this.MouseLeftButtonUp +=
@@ -435,7 +443,7 @@ namespace GraphDrawer.SocialNetworks
                     data = data1 + "  " + param.Key + " = " + param.Value + "  \n";
                 }
                 // Removes the final "\n" so the text block has no empty last line.
-                data = data.Substring(0, data.Length - 1);
+                data = data.TrimEnd('\n');
                 var infoText = new TextBlock { Text = data, FontSize = 12 };
                 var tooltipInfoRect = new Canvas();
                 var tooltipInfoRectStyle = new Rectangle();
@@ -507,9 +515,9 @@ namespace GraphDrawer.SocialNetworks
             // The anchor is saved before the layout may be replaced and restored afterwards, so
             // the new layout stays centred on the same point.
             var oldAnchor = currentlayout.getLayoutAnchor();
-            noZoomValueChanged = true;
-            // Resetting the slider to its default sets noZoomValueChanged first, so the
-            // programmatic change does not rescale the nodes.
+            // Set only if the slider is not already at its default, since an unchanged value raises
+            // no event to clear it; the programmatic change then does not rescale the nodes.
+            noZoomValueChanged = zoom.Value != 4;
             zoom.Value = 4;
 
             if (layoutChanged)
@@ -664,9 +672,11 @@ namespace GraphDrawer.SocialNetworks
         {
             PopUp.OK -= popUpOk;
 
-            // Builds GraphML from the generated graph; CreateGraphFCN throws FormatException if
-            // the condition text is not an integer.
+            // Builds GraphML from the generated graph; CreateGraphFCN returns null, and nothing is
+            // saved, if the condition text is not an integer.
             string xml = CreateGraphFCN(generator.graph);
+            if (xml == null)
+                return;
 
             System.Windows.Browser.HtmlDocument doc = System.Windows.Browser.HtmlPage.Document;
             // This gets a handle to the various input elements on the page
@@ -683,7 +693,7 @@ namespace GraphDrawer.SocialNetworks
 
         private void PopUp_Closed(object sender, RoutedEventArgs e)
         {
-            // Detaches the save handler when the popup is closed without saving, so the next popup
+            // Detaches the current OK handler when the popup is closed without OK, so the next popup
             // does not run it too.
             PopUp.OK -= popUpOk;
         }
@@ -698,7 +708,12 @@ namespace GraphDrawer.SocialNetworks
         private string CreateGraphFCN(GraphDrawer.GraphProvider.Graph g)
         {
             // One condition value is read from the generator and written to every edge.
-            int sCondition = Convert.ToInt32(generator.condition.Text);
+            int sCondition;
+            if (!int.TryParse(generator.condition.Text, out sCondition))
+            {
+                MessageBox.Show("The condition must be an integer.");
+                return null;
+            }
             string xml =  "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + Environment.NewLine +
                     "<graphml xmlns=\"http://graphml.graphdrawing.org/xmlns\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xsi:schemaLocation=\"http://graphml.graphdrawing.org/xmlns http://graphml.graphdrawing.org/xmlns/1.0/graphml.xsd\">"  + Environment.NewLine + 
                     "  <key id=\"id\" for=\"node\" attr.name=\"id\" attr.type=\"string\" />"  + Environment.NewLine + 
