@@ -36,6 +36,11 @@ namespace GraphDrawer
 
         private void c_GetParametersFromMethodCompleted(object sender, GetParametersFromMethodCompletedEventArgs e)
         {
+            // A reply for a method that is no longer selected is dropped, and the panel is cleared
+            // again, so only the rows of the selected method are shown.
+            if (!e.UserState.Equals(generators.SelectedItem))
+                return;
+            panel.Children.Clear();
             ArrayOfString result = e.Result;
             // Each parameter adds a spacer first and then its row. Rows therefore sit at odd
             // indices (1, 3, 5…), and each row's TextBox is at Children[0].
@@ -59,7 +64,8 @@ namespace GraphDrawer
             panel.Children.Clear();
             GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
             generatorParameters.GetParametersFromMethodCompleted += new EventHandler<GetParametersFromMethodCompletedEventArgs>(c_GetParametersFromMethodCompleted);
-            generatorParameters.GetParametersFromMethodAsync((sender as ComboBox).SelectedItem.ToString());
+            var method = (sender as ComboBox).SelectedItem.ToString();
+            generatorParameters.GetParametersFromMethodAsync(method, method);
         }
 
         private void c_GetParametersTypesFromMethodCompleted(object sender, GetParametersTypesFromMethodCompletedEventArgs e)
@@ -68,24 +74,38 @@ namespace GraphDrawer
             foreach (var c in e.Result)
                 parametersTypes.Add(c);
 
-            // The method is read again when the types arrive, so a selection changed in the
-            // meantime is used instead.
+            // The types belong to the method selected when Generate was clicked. If another method
+            // has been selected since, its boxes do not match them and nothing is generated.
+            if (!e.UserState.Equals(generators.SelectedItem))
+                return;
             var method = generators.SelectedItem.ToString();
             ArrayOfAnyType parameters = new ArrayOfAnyType();
             Int32 i = 0;
+            Int32 n;
+            Double d;
             // Parameter i is read from panel.Children[2i + 1]. With three parameters that is 1, 3
-            // and 5. Types other than Int32 and Double add no value. Parse throws on empty or
-            // non-numeric text.
+            // and 5. Types other than Int32 and Double add no value. Empty or non-numeric text
+            // stops the generation with a message.
             for (int p = 1; p < panel.Children.Count; p += 2)
             {
                 switch (parametersTypes[i++])
                 {
                     case "System.Int32":
-                        parameters.Add(Int32.Parse(((panel.Children[p] as StackPanel).Children[0] as TextBox).Text));
+                        if (!Int32.TryParse(((panel.Children[p] as StackPanel).Children[0] as TextBox).Text, out n))
+                        {
+                            MessageBox.Show("Insert integer");
+                            return;
+                        }
+                        parameters.Add(n);
                         break;
 
                     case "System.Double":
-                        parameters.Add(Double.Parse(((panel.Children[p] as StackPanel).Children[0] as TextBox).Text));
+                        if (!Double.TryParse(((panel.Children[p] as StackPanel).Children[0] as TextBox).Text, out d))
+                        {
+                            MessageBox.Show("Insert number");
+                            return;
+                        }
+                        parameters.Add(d);
                         break;
 
                     default:
@@ -100,6 +120,11 @@ namespace GraphDrawer
         private void c_GenerateGraphCompleted(object sender, GenerateGraphCompletedEventArgs e)
         {
             this.IsEnabled = true;
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             // The generator view is replaced by a Page showing the generated graph, with an empty
             // model.
             this.Content = new Page(e.Result, "");
@@ -115,7 +140,7 @@ namespace GraphDrawer
                 var method = generators.SelectedItem.ToString();
                 GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
                 generatorParameters.GetParametersTypesFromMethodCompleted += new EventHandler<GetParametersTypesFromMethodCompletedEventArgs>(c_GetParametersTypesFromMethodCompleted);
-                generatorParameters.GetParametersTypesFromMethodAsync(method);
+                generatorParameters.GetParametersTypesFromMethodAsync(method, method);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace GraphDrawer
     {
         /// <summary>
         /// Filled by a separate reply from the parameter names; Button_Click pairs the j-th text
-        /// box with the j-th entry, so both replies must be in.
+        /// box with the j-th entry, so it does nothing until both replies are in.
         /// </summary>
         private ArrayOfString parametersTypes; 
 
@@ -41,6 +41,9 @@ namespace GraphDrawer
 
         void graphProvider_GetParametersFromMethodCompleted(object sender, GetParametersFromMethodCompletedEventArgs e)
         {
+            // A reply for a method that is no longer selected is dropped.
+            if (!e.UserState.Equals(generators.SelectedItem))
+                return;
             ArrayOfString parameters = e.Result;
             // Each parameter gets a panel whose child 0 is the input box and child 1 its
             // description; Button_Click reads child 0.
@@ -72,6 +75,11 @@ namespace GraphDrawer
         }
         void graphProvider_GenerateGraphCompleted(object sender, GenerateGraphCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                Description.Text = e.Error.Message;
+                return;
+            }
             graph = e.Result;
             // Every generated vertex starts in the Susceptible state.
             foreach (var i in graph.Vertices)
@@ -87,6 +95,8 @@ namespace GraphDrawer
 
         void graphProvider_GetParametersTypesFromMethodCompleted(object sender, GetParametersTypesFromMethodCompletedEventArgs e)
         {
+            if (!e.UserState.Equals(generators.SelectedItem))
+                return;
             // Recreated on each reply so types from a previously selected method do not remain.
             parametersTypes = new ArrayOfString(); 
             foreach (var p in e.Result)
@@ -105,31 +115,35 @@ namespace GraphDrawer
 
         protected virtual void Button_Click(object sender, RoutedEventArgs e)
         {
-            if (generators.SelectedItem != null)
+            if (generators.SelectedItem != null && parametersTypes != null && parametersTypes.Count == panel.Children.Count)
             {
                 string method = generators.SelectedItem.ToString();
                 ArrayOfAnyType parameters = new ArrayOfAnyType();
                 int i = 0;
+                int n;
+                double d;
                 for (int j = 0; j < panel.Children.Count; j++)
                 {
                     string type = parametersTypes[i++];
-                    // Only Int32 and Double are parsed, and Parse throws on non-numeric text; any
-                    // other type adds no value for that box.
+                    // Only Int32 and Double are parsed, and non-numeric text stops the generation
+                    // with a message; any other type adds no value for that box.
                     switch (type)
                     {
                         case "System.Int32":
-                            parameters.Add(
-                                int.Parse(
-                                    ((panel.Children[j] as StackPanel).Children[0] as TextBox).Text
-                                )
-                            );
+                            if (!int.TryParse(((panel.Children[j] as StackPanel).Children[0] as TextBox).Text, out n))
+                            {
+                                Description.Text = "Insert integer";
+                                return;
+                            }
+                            parameters.Add(n);
                             break;
                         case "System.Double":
-                            parameters.Add(
-                                double.Parse(
-                                    ((panel.Children[j] as StackPanel).Children[0] as TextBox).Text
-                                )
-                            );
+                            if (!double.TryParse(((panel.Children[j] as StackPanel).Children[0] as TextBox).Text, out d))
+                            {
+                                Description.Text = "Insert number";
+                                return;
+                            }
+                            parameters.Add(d);
                             break;
 
                     }
@@ -143,17 +157,22 @@ namespace GraphDrawer
             if (generators.SelectedItem != null)
             {
                 string method = generators.SelectedItem.ToString();
-                // The two requests are independent, and either reply may arrive first.
-                graphProvider.GetParametersFromMethodAsync(method);
-                graphProvider.GetParametersTypesFromMethodAsync(method);
+                // The previous method's types and boxes are dropped, so Button_Click waits for both
+                // new replies. The two requests are independent, and either reply may arrive first.
+                parametersTypes = null;
+                panel.Children.Clear();
+                graphProvider.GetParametersFromMethodAsync(method, method);
+                graphProvider.GetParametersTypesFromMethodAsync(method, method);
             }
         }
 
         private void condition_TextChanged(object sender, TextChangedEventArgs e)
         {
-            if (wc is SpreadVisualization)
+            int value;
+            // Non-numeric text leaves condition_tmp unchanged.
+            if (wc is SpreadVisualization && int.TryParse(condition.Text.Length > 0 ? condition.Text : "0", out value))
             {
-                (wc as SpreadVisualization).condition_tmp = Convert.ToInt32(condition.Text.Length > 0 ? condition.Text : "0");
+                (wc as SpreadVisualization).condition_tmp = value;
             }
         }
     }

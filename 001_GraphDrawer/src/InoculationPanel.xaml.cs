@@ -35,15 +35,28 @@ namespace GraphDrawer
 
         /// <summary>
         /// Both service calls end in the same ranking, so either completion just stores the graph
-        /// and rebuilds the list.
+        /// and rebuilds the list. A failed call shows its error in the details box and re-enables
+        /// the button.
         /// </summary>
         void cl_ComputeCentralityFromGraphMLCompleted(object sender, ComputeCentralityFromGraphMLCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.PatientDetails.Text = e.Error.Message;
+                this.GeneratePatientsList.IsEnabled = true;
+                return;
+            }
             output = e.Result;
             ComputeCentralityCompleted();
         }
         void cl_ComputeCentralityCompleted(object sender, ComputeCentralityCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                this.PatientDetails.Text = e.Error.Message;
+                this.GeneratePatientsList.IsEnabled = true;
+                return;
+            }
             output = e.Result;
             ComputeCentralityCompleted();
         }
@@ -89,8 +102,7 @@ namespace GraphDrawer
                     break;
                 }
             }
-            // Re-enabled only here, so the button stays disabled if the call fails before this
-            // point.
+            // Re-enabled here once the list is built; a failed call re-enables it in its handler.
             this.GeneratePatientsList.IsEnabled = true;
         }
         private void PatientsList_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -37,8 +37,8 @@ namespace GraphDrawer
             string relativePath = "PollDesigner/NewPoll.aspx";        
             Uri documentRoot = HtmlPage.Document.DocumentUri;
 
-            int i = documentRoot.OriginalString.IndexOf(documentRoot.LocalPath, documentRoot.Scheme.Length + 3);
-            // i + 1 keeps the slash that starts the local path, so the relative path lands at the
+            int i = documentRoot.OriginalString.IndexOf(documentRoot.AbsolutePath, documentRoot.Scheme.Length + 3);
+            // i + 1 keeps the slash that starts the path, so the relative path lands at the
             // site root, not under the current page's folder.
             string url = documentRoot.OriginalString.Substring(0, i + 1) + relativePath;
 

@@ -99,12 +99,15 @@ namespace GraphDrawer
         /// </summary>
         public void Init()
         {
+            int steps;
+            // An empty or non-numeric box leaves the parameter list empty.
             maxSteps.initParams.Clear();
-            if (!string.IsNullOrEmpty(Steps.Text))
-                maxSteps.initParams.Add(Convert.ToInt32(Steps.Text));
+            if (int.TryParse(Steps.Text, out steps))
+                maxSteps.initParams.Add(steps);
 
             m_simulationSetup.stateChangePlansSL.Clear();
             strategies.Children.Clear();
+            graphProvider.GetAvailableStateChangeStrategiesCompleted -= new EventHandler<GetAvailableStateChangeStrategiesCompletedEventArgs>(graphProvider_GetAvailableStateChangeStrategiesCompleted);
             graphProvider.GetAvailableStateChangeStrategiesCompleted +=new EventHandler<GetAvailableStateChangeStrategiesCompletedEventArgs>(graphProvider_GetAvailableStateChangeStrategiesCompleted);
             graphProvider.GetAvailableStateChangeStrategiesAsync();
             
@@ -121,10 +124,13 @@ namespace GraphDrawer
 
         private void Steps_TextChanged(object sender, TextChangedEventArgs e)
         {
-            maxSteps.initParams.Clear();
-            // Empty text is stored as 0 steps, so clearing the box never throws. Non-numeric text
-            // still does.
-            maxSteps.initParams.Add(Convert.ToInt32(Steps.Text.Length > 0 ? Steps.Text : "0"));
+            int steps;
+            // Empty text is stored as 0 steps. Non-numeric text leaves the stored count unchanged.
+            if (int.TryParse(Steps.Text.Length > 0 ? Steps.Text : "0", out steps))
+            {
+                maxSteps.initParams.Clear();
+                maxSteps.initParams.Add(steps);
+            }
         }
 
         private void vaccines_TextChanged(object sender, TextChangedEventArgs e)
@@ -134,7 +140,7 @@ namespace GraphDrawer
 
         private void inculationChooser_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            btnChangePlan.IsEnabled = true;
+            btnChangePlan.IsEnabled = inculationChooser.SelectedItem != null;
         }
 
         private void btnChangePlan_Click(object sender, RoutedEventArgs e)
@@ -165,15 +171,21 @@ namespace GraphDrawer
             m_menu.PopUp.Closed -= popUpClosed;
             
             plan.inPersents = quest.Percentage.IsChecked.Value;
-            // Throws if the popup's value box is not an integer. In that case the plan is not
+            // If the popup's value box is not an integer, a message is shown and the plan is not
             // added.
-            plan.value = Convert.ToInt32(quest.Val.Text);
+            int value;
+            if (!int.TryParse(quest.Val.Text, out value))
+            {
+                MessageBox.Show("Insert integer");
+                return;
+            }
+            plan.value = value;
             m_simulationSetup.stateChangePlansSL.Add(plan);
             UIElementCollection strat = strategies.Children;
             TextBlock strategy = new TextBlock();
             // Numbering comes from the current line count. With two plans already listed, the next
             // line starts with "3. ".
-            strategy.Text = (strategies.Children.Count + 1).ToString() + ". " + inculationChooser.SelectedItem.ToString() + ": " + plan.value + " %";
+            strategy.Text = (strategies.Children.Count + 1).ToString() + ". " + inculationChooser.SelectedItem.ToString() + ": " + plan.value + (plan.inPersents ? " %" : "");
             strategy.Margin = new Thickness(0, 3, 0, 0);
             strat.Add(strategy);
         }
@@ -186,13 +198,17 @@ namespace GraphDrawer
 
         private void MaxContacts_TextChanged(object sender, TextChangedEventArgs e)
         {
-            // Empty text becomes 0 contacts. Non-numeric text throws.
-            m_simulationSetup.maxContactsPerStep = Convert.ToInt32(MaxContacts.Text.Length > 0 ? MaxContacts.Text : "0");
+            int contacts;
+            // Empty text becomes 0 contacts. Non-numeric text leaves the value unchanged.
+            if (int.TryParse(MaxContacts.Text.Length > 0 ? MaxContacts.Text : "0", out contacts))
+                m_simulationSetup.maxContactsPerStep = contacts;
         }
 
         private void MinContacts_TextChanged(object sender, TextChangedEventArgs e)
         {
-            m_simulationSetup.minContactsPerStep = Convert.ToInt32(MinContacts.Text.Length > 0 ? MinContacts.Text : "0");
+            int contacts;
+            if (int.TryParse(MinContacts.Text.Length > 0 ? MinContacts.Text : "0", out contacts))
+                m_simulationSetup.minContactsPerStep = contacts;
         }
     }
 }

@@ -111,10 +111,11 @@ namespace GraphDrawer
                 // Matches the last condition="digits" attribute in the imported GraphML, since the
                 // search runs right to left. Substring(11, Length - 12) strips the 11-character
                 // prefix condition=" and the closing quote, so condition="42" yields 42. If no
-                // attribute matches, Value is empty and Substring throws.
-                string pattern = "condition=\"[0-9]*\"";
+                // attribute matches, Value is empty and condition keeps its previous value.
+                string pattern = "condition=\"[0-9]+\"";
                 string result = Regex.Match(networkSource.import.graphML, pattern, RegexOptions.RightToLeft).Value;
-                setup.SimulationSetup.condition = Convert.ToInt32(result.Substring(11, result.Length - 12));
+                if (result.Length > 0)
+                    setup.SimulationSetup.condition = Convert.ToInt32(result.Substring(11, result.Length - 12));
             }
             else if (networkSource.sourceMethod == typeof(GenerateNetwork))
             {
