@@ -271,7 +271,8 @@ namespace GraphDrawer
 
 
             }
-            else if (e.NewPageIndex == 3)
+            // Coming back from the chart page keeps the running simulation and its monitor.
+            else if (e.NewPageIndex == 3 && e.Action == WizardAction.Next)
             {
 
                 DisableNext();
@@ -296,16 +297,22 @@ namespace GraphDrawer
                     setup.SimulationSetup.networkGraphML = networkSource.database.graphML;
                 }
 
-                // GetMaxSteps throws if the Steps box is empty.
+                // SimulationsCount and Steps text must be integers, or nothing is sent and the
+                // monitor is left as it was.
+                int simulationsCount, steps;
+                if (!int.TryParse(setup.SimulationsCount.Text, out simulationsCount)
+                    || !int.TryParse(setup.Steps.Text, out steps))
+                {
+                    MessageBox.Show("The numbers of simulations and of steps must be whole numbers.");
+                    return;
+                }
+
+                // Steps was checked above, so GetMaxSteps does not throw here.
                 monitor.Init(setup.GetMaxSteps());
 
-                // SimulationsCount text must be an integer, or Convert.ToInt32 throws before
-                // anything is sent.
                 graphProvider.StartSimulationInBackGroundAsync(
                     setup.SimulationSetup,
-                    Convert.ToInt32(
-                        setup.SimulationsCount.Text
-                        )
+                    simulationsCount
                     );
             }
 
@@ -319,11 +326,16 @@ namespace GraphDrawer
         
 
         /// <summary>
-        /// Monitoring starts only once the service has answered the start request. It runs even if
-        /// the call completed with an error.
+        /// Monitoring starts only once the service has answered the start request, and not if the
+        /// call completed with an error.
         /// </summary>
         void graphProvider_StartSimulationInBackGroundCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             monitor.Start();
         }
 

@@ -17,7 +17,7 @@ namespace GraphDrawer
         public Chart chart;
         /// <summary>
         /// The handler stays subscribed for the client's life; each completed reply builds a new
-        /// chart and adds it to LayoutRoot.
+        /// chart and puts it in LayoutRoot in place of the previous one.
         /// </summary>
         public SimulationReportChart(GraphProviderServiceSoapClient cl)
         {
@@ -34,7 +34,14 @@ namespace GraphDrawer
 
         private void cl_getSimulationReportCompleted(object sender, getSimulationReportCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             SimulationReport r = e.Result;
+            if (chart != null)
+                LayoutRoot.Children.Remove(chart);
             chart = new Chart();
             // These are LayoutRoot's set sizes, not its rendered size; later resizes are applied
             // in LayoutRoot_SizeChanged.

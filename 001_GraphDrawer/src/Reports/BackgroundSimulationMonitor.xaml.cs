@@ -59,6 +59,12 @@ namespace GraphDrawer.Reports
         /// </summary>
         void cl_getExporimentStateCompleted(object sender, getExporimentStateCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                reports.EnableNext();
+                return;
+            }
             ObservableCollection<ExperimentState> state = e.Result;
             done = true;
             // First reply after Init: build the points and attach the series and axis once. Later

@@ -30,10 +30,18 @@ namespace GraphDrawer.Reports.Charts
 
         void cl_getAsyncSimulationReportCompleted(object sender, getAsyncSimulationReportCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             GraphDrawer.GraphProvider.SimulationSimpleReport report = e.Result;
 
             this.simTime.Text = report.simTime.ToString();
 
+            // A repeated report replaces the chart from the previous one.
+            if (chart != null)
+                LayoutRoot.Children.Remove(chart);
             chart = new Chart();
             // The chart takes the layout size at the moment the report arrives; later resizes come
             // through LayoutRoot_SizeChanged.
