@@ -136,7 +136,7 @@ namespace MobileInterviewer
 
         private void createEdges()
         {
-            ArrayList selectedNode = new ArrayList();
+            ArrayList selectedNodes = new ArrayList();
             int i = 0;
 
             foreach (Object o in componentList)
@@ -144,7 +144,7 @@ namespace MobileInterviewer
                 CheckBox box = (CheckBox)o;
                 if (box.Checked)
                 {
-                   selectedNode.Add(shownNodes[componentList.IndexOf(o)]);
+                   selectedNodes.Add(shownNodes[componentList.IndexOf(o)]);
                    i++;
                 }
             }
@@ -155,11 +155,11 @@ namespace MobileInterviewer
             {
                 edges[j] = new EdgeDC();
                 edges[j].leftNodeID = nodeID;
-                edges[j].rightNodeID = ((NodeDC)selectedNode[j]).nodeID;
+                edges[j].rightNodeID = ((NodeDC)selectedNodes[j]).nodeID;
                 edges[j].netID = netID;
             }
-            DataProviderService eds = new DataProviderService();
-            eds.NewEdges(edges);
+            DataProviderService dps = new DataProviderService();
+            dps.NewEdges(edges);
         }
 
         private void nextMenuItem_Click(object sender, EventArgs e)

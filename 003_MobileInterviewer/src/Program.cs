@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
 using MobileInterviewer.pl.brironex.nordavex;
-using MobileInterviewer;
 
 namespace MobileInterviewer
 {
     static class Program
     {
-        /// <summary>
-        /// These values must stay 0 to 3, because the second switch in setState uses literal case
-        /// labels.
-        /// </summary>
         public const byte helloFormState = 0;
         public const byte startFormState = 1;
         public const byte nodeListState = 2;
@@ -134,10 +129,10 @@ namespace MobileInterviewer
             }
             switch (cur_state)
             {
-                case 0: if (helloForm == runForm) helloForm.Hide(); else helloForm.Close(); helloForm = null; break;
-                case 1: startForm.Close(); startForm = null; break;
-                case 2: nodeList.Close(); nodeList = null; break;
-                case 3: mainForm.Close(); mainForm = null; break;
+                case helloFormState: if (helloForm == runForm) helloForm.Hide(); else helloForm.Close(); helloForm = null; break;
+                case startFormState: startForm.Close(); startForm = null; break;
+                case nodeListState: nodeList.Close(); nodeList = null; break;
+                case mainFormState: mainForm.Close(); mainForm = null; break;
             }
             cur_state = state;
             // The old form's reference is cleared before this runs, so this collection can include
