@@ -12,4 +12,4 @@ dotnet stubs/DataProviderService/bin/Debug/net10.0/DataProviderService.dll "$por
 stub=$!
 trap 'kill $stub' EXIT
 until (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; do sleep 0.2; done
-http_proxy="http://127.0.0.1:$port" mono 003_MobileInterviewer/bin/Debug/net48/MobileInterviewer.exe
+http_proxy="http://127.0.0.1:$port" mono MobileInterviewer/bin/Debug/net48/MobileInterviewer.exe
