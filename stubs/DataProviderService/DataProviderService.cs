@@ -1,5 +1,5 @@
 // Stand-in for the real DataProviderService, which is not part of this code: the service contract
-// (names as in the MobileInterviewer's proxy, 004_MobileInterviewerplbrironexnorda/src/Reference.cs),
+// (names as in the MobileInterviewer's proxy, MobileInterviewer/src/pl/brironex/nordavex/Reference.cs),
 // its implementation, the NodeDC/EdgeDC types as that proxy serializes them, and the data file.
 using System.ServiceModel;
 using System.Xml;
