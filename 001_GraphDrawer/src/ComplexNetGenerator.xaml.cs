@@ -19,7 +19,7 @@ namespace GraphDrawer
         {
             InitializeComponent();
 
-            GraphProviderServiceSoapClient generatorSl = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+            GraphProviderServiceSoapClient generatorSl = new GraphProviderServiceSoapClient();
             generatorSl.GetAvailableMethodsOfGeneratorCompleted +=new EventHandler<GetAvailableMethodsOfGeneratorCompletedEventArgs>(c_GetAvailableMethodsOfGeneratorCompleted);
             generatorSl.GetAvailableMethodsOfGeneratorAsync();
         }
@@ -62,7 +62,7 @@ namespace GraphDrawer
             // Rows of the previously selected method are removed before the new parameter list is
             // requested.
             panel.Children.Clear();
-            GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+            GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient();
             generatorParameters.GetParametersFromMethodCompleted += new EventHandler<GetParametersFromMethodCompletedEventArgs>(c_GetParametersFromMethodCompleted);
             var method = (sender as ComboBox).SelectedItem.ToString();
             generatorParameters.GetParametersFromMethodAsync(method, method);
@@ -112,7 +112,7 @@ namespace GraphDrawer
                         break;
                 }
             }
-            GraphProviderServiceSoapClient generator = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+            GraphProviderServiceSoapClient generator = new GraphProviderServiceSoapClient();
             generator.GenerateGraphCompleted += new EventHandler<GenerateGraphCompletedEventArgs>(c_GenerateGraphCompleted);
             generator.GenerateGraphAsync(method, parameters);
         }
@@ -138,7 +138,7 @@ namespace GraphDrawer
             if (generators.SelectedItem != null)
             {
                 var method = generators.SelectedItem.ToString();
-                GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+                GraphProviderServiceSoapClient generatorParameters = new GraphProviderServiceSoapClient();
                 generatorParameters.GetParametersTypesFromMethodCompleted += new EventHandler<GetParametersTypesFromMethodCompletedEventArgs>(c_GetParametersTypesFromMethodCompleted);
                 generatorParameters.GetParametersTypesFromMethodAsync(method, method);
             }

@@ -56,7 +56,7 @@ namespace GraphDrawer
         /// </summary>
         private void graphProvider_CreateDiseaseModelGraphCompleted(object sender, CreateDiseaseModelGraphCompletedEventArgs e)
         {
-            Graph s = (Graph)e.Result;
+            Graph s = e.Result;
 
             Dictionary<int, ModelNode> map = new Dictionary<int, ModelNode>();
 
@@ -172,8 +172,7 @@ namespace GraphDrawer
                     endY -= (target.Height / 2);
                 }
             }
-            Line p = new Line() { X1 = startX, Y1 = startY, X2 = endX, Y2 = endY, Stroke = new SolidColorBrush(Colors.Black), StrokeThickness = 3 };
-            Line line = p;
+            Line line = new Line() { X1 = startX, Y1 = startY, X2 = endX, Y2 = endY, Stroke = new SolidColorBrush(Colors.Black), StrokeThickness = 3 };
 
             Polygon linebase = new Polygon() { Points = new PointCollection(), Fill = new SolidColorBrush(Colors.Black) };
             RotateTransform transformAdd = new RotateTransform() { Angle = 45, CenterX = endX, CenterY = endY };

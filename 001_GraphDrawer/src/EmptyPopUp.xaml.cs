@@ -19,17 +19,17 @@ namespace GraphDrawer
             InitializeComponent();
             Canvas.SetZIndex(this, 10);
 
-            this.Closed += new RoutedEventHandler(NewNodePopUp_Closed);
-            this.OK += new RoutedEventHandler(NewNodePopUp_OK);
+            this.Closed += new RoutedEventHandler(EmptyPopUp_Closed);
+            this.OK += new RoutedEventHandler(EmptyPopUp_OK);
             
         }
 
-        void NewNodePopUp_OK(object sender, RoutedEventArgs e)
+        void EmptyPopUp_OK(object sender, RoutedEventArgs e)
         {
             Visibility = Visibility.Collapsed;
         }
 
-        void NewNodePopUp_Closed(object sender, RoutedEventArgs e)
+        void EmptyPopUp_Closed(object sender, RoutedEventArgs e)
         {
             Visibility = Visibility.Collapsed;
         }

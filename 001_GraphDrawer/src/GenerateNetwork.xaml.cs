@@ -70,8 +70,7 @@ namespace GraphDrawer
             // The resource key is method + "_" + parameter, e.g. "M" and "n" give "M_n". A missing
             // key makes GetProperty return null, and the next line throws.
             PropertyInfo description = type.GetProperty(method + "_" + p, BindingFlags.Static | BindingFlags.Public); 
-            string x = (string)description.GetValue(null, null);
-            return x;
+            return (string)description.GetValue(null, null);
         }
         void graphProvider_GenerateGraphCompleted(object sender, GenerateGraphCompletedEventArgs e)
         {

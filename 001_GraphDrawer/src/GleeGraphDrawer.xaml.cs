@@ -148,7 +148,7 @@ namespace GraphDrawer
                 // The first load starts a simulation on the server. A reload with a graph already
                 // held rebuilds the view from m_graph without another call.
                 if(m_graph==null)
-                    cl.StartSimulationAsync(simulationPage.GetSetup().SimulationSetup, "12");
+                    cl.StartSimulationAsync(simulationPage.GetSetup().SimulationSetup, token);
                 else
                     cl_CreateGraphCompleted(null, new CreateGraphCompletedEventArgs(new object[] { m_graph },null,false,null));
             }
@@ -298,8 +298,7 @@ namespace GraphDrawer
 
             foreach (GraphElement item in result.Vertices)
             {
-                GraphElement n = item as GraphElement;
-                NodeItem nodeCanvas = CreateNodeCanvas(n, simulationPage);
+                NodeItem nodeCanvas = CreateNodeCanvas(item, simulationPage);
                 nodeCanvas.NodeSelected += new MouseEventHandler(nodeCanvas_NodeSelected);
                 graph.Nodes.Add(nodeCanvas);
                 (graph.Nodes.Last() as NodeItem).Graph = graph;
@@ -332,14 +331,13 @@ namespace GraphDrawer
             try
             {
                 currentlayout.Init();
-                int iterations = 100;
-                currentlayout.DrawLayout((double)iterations);
+                currentlayout.DrawLayout(100);
             }
             catch (Exception exc)
             {
                 this.MainCanvas.Children.Add(new TextBlock() { Text = exc.Message });
             }
-            (currentlayout as FrameworkElement).SetValue(Grid.ColumnProperty, 1);
+            currentlayout.SetValue(Grid.ColumnProperty, 1);
             currentlayout.SetValue(Canvas.ZIndexProperty, -10);
 
             
@@ -696,8 +694,8 @@ namespace GraphDrawer
                 this.currentlayout.Width = this.Width;
                 this.currentlayout.Height = this.Height;
 
-                ((DependencyObject)this.currentlayout).SetValue(Canvas.TopProperty, 1.0);
-                ((DependencyObject)this.currentlayout).SetValue(Canvas.LeftProperty, 1.0);
+                this.currentlayout.SetValue(Canvas.TopProperty, 1.0);
+                this.currentlayout.SetValue(Canvas.LeftProperty, 1.0);
                 // Inserted at index 0 so the layout sits behind ControlPanel in the grid's child
                 // order.
                 this.MainCanvas.Children.Insert(0, this.currentlayout);

@@ -166,8 +166,7 @@ namespace GraphDrawer
             // Descriptions are looked up by measure name as a public static Resource property; a
             // name with no matching property leaves x null and GetValue throws.
             PropertyInfo x = type.GetProperty(name, BindingFlags.Public | BindingFlags.Static);
-            string s = x.GetValue(null, null) as string;
-            return s;
+            return x.GetValue(null, null) as string;
 
         }
 

@@ -15,8 +15,8 @@ namespace GraphDrawer
 
         public EmptyPopUp PopUp
         {
-            get { return cp; }
-            set { cp = value; }
+            get { return popUp; }
+            set { popUp = value; }
         }
 
         private Root root;
@@ -25,7 +25,7 @@ namespace GraphDrawer
         
         private object graph;
         private Type graphType;
-        private EmptyPopUp cp;
+        private EmptyPopUp popUp;
 
         
         /// <summary>

@@ -395,13 +395,13 @@ namespace GraphDrawer
                         // box. The source connector is skipped, so releasing on it, or clicking it
                         // without dragging, discards the line.
                         Point p = e.GetPosition(connector);
-                        double connectorLeftPositioon = 0;
-                        double connectorRightPositioon = connector.Width;
-                        double connectorTopPositioon = 0;
-                        double connectorBottomPositioon = connector.Height;
+                        double connectorLeftPosition = 0;
+                        double connectorRightPosition = connector.Width;
+                        double connectorTopPosition = 0;
+                        double connectorBottomPosition = connector.Height;
 
-                        if (connector != lastConector && p.X >= connectorLeftPositioon && p.X <= connectorRightPositioon
-                            && p.Y >= connectorTopPositioon && p.Y <= connectorBottomPositioon)
+                        if (connector != lastConector && p.X >= connectorLeftPosition && p.X <= connectorRightPosition
+                            && p.Y >= connectorTopPosition && p.Y <= connectorBottomPosition)
                         {
                             flag = true;
                             connector.lines.Add(lineCanvas, true);
@@ -791,7 +791,6 @@ namespace GraphDrawer
         /// </summary>
         private void RemoveLine(ModelEdge canvas)
         {
-            Line l = canvas.line;
             rootCanvas.Children.Remove(canvas);
 
             foreach (UIElement el in rootCanvas.Children)
@@ -860,8 +859,7 @@ namespace GraphDrawer
         public Canvas CreateRectangleWithTitle(string name, Color color)
         {
 
-            LinearGradientBrush linearGradientBrush = GetGradient(color);
-            Brush backgroundBrush = linearGradientBrush;
+            Brush backgroundBrush = GetGradient(color);
             Brush foregroundBrush = new SolidColorBrush(Colors.Black);
 
             var title = new TextBlock

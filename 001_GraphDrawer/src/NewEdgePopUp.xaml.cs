@@ -25,8 +25,8 @@ namespace GraphDrawer
             this.KeyDown +=new KeyEventHandler(NewEdgePopUp_KeyDown);
             // Own handlers are attached first, so Closed and OK are never null when raised and the
             // popup always hides itself before outside handlers run.
-            Closed += new RoutedEventHandler(NewNodePopUp_Closed);
-            OK += new RoutedEventHandler(NewNodePopUp_OK);
+            Closed += new RoutedEventHandler(NewEdgePopUp_Closed);
+            OK += new RoutedEventHandler(NewEdgePopUp_OK);
         }
 
        
@@ -73,12 +73,12 @@ namespace GraphDrawer
 
         #region event handlers
 
-        private void NewNodePopUp_OK(object sender, RoutedEventArgs e)
+        private void NewEdgePopUp_OK(object sender, RoutedEventArgs e)
         {
             this.Visibility = Visibility.Collapsed;
         }
 
-        private void NewNodePopUp_Closed(object sender, RoutedEventArgs e)
+        private void NewEdgePopUp_Closed(object sender, RoutedEventArgs e)
         {
             this.Visibility = Visibility.Collapsed;
         }

@@ -95,8 +95,7 @@ namespace GraphDrawer
         /// </summary>
         public static string[] ColorsToArray(Type enumeration)
         {
-            Type colorType = enumeration;
-            var values = colorType.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
+            var values = enumeration.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
             var colorStrings = from value in values
                                select (value.Name);
             string[] s = new string[colorStrings.Count()];

@@ -78,7 +78,7 @@ namespace GraphDrawer
                     {
                         try
                         {
-                            cl = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+                            cl = new GraphProviderServiceSoapClient();
                             // Handlers are attached before the async calls start, so no completion
                             // is missed.
                             cl.GetAvailableMethodsOfCentralityCompleted += new EventHandler<GraphProvider.GetAvailableMethodsOfCentralityCompletedEventArgs>(cl_GetAvailableMethodsOfCentralityCompleted);
@@ -98,7 +98,7 @@ namespace GraphDrawer
                     break;
                 case "generator":
                     {
-                        cl = new GraphProviderServiceSoapClient() as GraphProviderServiceSoapClient;
+                        cl = new GraphProviderServiceSoapClient();
                         cl.GetAvailableMethodsOfCentralityCompleted += new EventHandler<GraphProvider.GetAvailableMethodsOfCentralityCompletedEventArgs>(cl_GetAvailableMethodsOfCentralityCompleted);
                         cl.CreateGraphCompleted += new EventHandler<GraphProvider.CreateGraphCompletedEventArgs>(cl_CreateGraphCompleted);
                         cl.NextStepCompleted += new EventHandler<GraphProvider.NextStepCompletedEventArgs>(cl_NextStepCompleted);

@@ -33,10 +33,10 @@ namespace GraphDrawer
         
         public EmptyPopUp PopUp
         {
-            get { return cq; }
-            set { cq = value; }
+            get { return popUp; }
+            set { popUp = value; }
         }
-        private EmptyPopUp cq;
+        private EmptyPopUp popUp;
         
         /// <summary>
         /// Page order sets the index seen in WizardMenu_PageEvent: 0 network, 1 disease, 2 setup, 3

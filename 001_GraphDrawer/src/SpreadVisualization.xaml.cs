@@ -28,19 +28,19 @@ namespace GraphDrawer
         private SetupSimulation setup;
         private SimulationVisualization simulation;
         private SimulationReportChart report;
-        private EmptyPopUp cr;
-        private int cs;
+        private EmptyPopUp popUp;
+        private int condition;
 
         public EmptyPopUp PopUp
         {
-            get { return cr; }
-            set { cr = value; }
+            get { return popUp; }
+            set { popUp = value; }
         }
 
         public int condition_tmp
         {
-            get { return cs; }
-            set { cs = value; }
+            get { return condition; }
+            set { condition = value; }
         }
 
         public SpreadVisualization(Root root)

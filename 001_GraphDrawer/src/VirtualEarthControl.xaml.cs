@@ -89,7 +89,7 @@ namespace GraphDrawer
             double latitude = e.Result.ElementAt(0);
             double longitude = e.Result.ElementAt(1);
             AddPushpin(latitude, longitude, (GraphDrawer.GraphProvider.GraphElement)e.UserState);
-            GraphDrawer.GraphProvider.GraphElement temp = (GraphDrawer.GraphProvider.GraphElement)e.UserState;
+            GraphDrawer.GraphProvider.GraphElement vertex = (GraphDrawer.GraphProvider.GraphElement)e.UserState;
              
             GraphDrawer.GraphProvider.PairKeyValue _inX = new GraphDrawer.GraphProvider.PairKeyValue();
             _inX.Key = "locationX";
@@ -99,8 +99,8 @@ namespace GraphDrawer
             GraphDrawer.GraphProvider.PairKeyValue _inY = new GraphDrawer.GraphProvider.PairKeyValue();
             _inY.Key = "locationY";
             _inY.Value = longitude.ToString();
-            temp.Keys.Add(_inX);
-            temp.Keys.Add(_inY);
+            vertex.Keys.Add(_inX);
+            vertex.Keys.Add(_inY);
             // The last pin to arrive draws the edges that the load handler had to skip.
             if (simulationPage.map.Count == m_graph.Vertices.Count)
                 DrawEdges();
@@ -118,7 +118,7 @@ namespace GraphDrawer
             gg.Edges = new ObservableCollection<EdgeItem>();
             for (int i = 0; i < m_graph.Vertices.Count; ++i)
             {
-                GraphDrawer.GraphProvider.GraphElement temp = m_graph.Vertices[i];
+                GraphDrawer.GraphProvider.GraphElement vertex = m_graph.Vertices[i];
                 double? l_x = null;
                 double? l_y = null;
                 bool alreadyAdded = false;
@@ -137,7 +137,7 @@ namespace GraphDrawer
 
                     if (l_x.HasValue && l_y.HasValue && !alreadyAdded)
                     {
-                        AddPushpin(l_x.Value, l_y.Value, temp);
+                        AddPushpin(l_x.Value, l_y.Value, vertex);
                         alreadyAdded = true;
                     }
                 }
@@ -169,13 +169,13 @@ namespace GraphDrawer
             foreach (var item in m_graph.Edges)
             {
                 // First throws if an edge names a vertex id that is not in the vertex list.
-                var f = m_graph.Vertices.Where(v => v.Id == item.Source).First();
-                var s = m_graph.Vertices.Where(v => v.Id == item.Target).First();
+                var source = m_graph.Vertices.Where(v => v.Id == item.Source).First();
+                var target = m_graph.Vertices.Where(v => v.Id == item.Target).First();
                 EdgeItem edge = new EdgeItem();
                 // Indexing the map throws if a vertex has no pin, which the count check above is
                 // meant to prevent.
-                edge.Target = simulationPage.map[s];
-                edge.Source = simulationPage.map[f];
+                edge.Target = simulationPage.map[target];
+                edge.Source = simulationPage.map[source];
                 edge.Graph = gg;
 
                 // AddPushpin stores latitude in x and longitude in y, so the line's end points are
@@ -243,8 +243,8 @@ namespace GraphDrawer
 
         private void nodeCanvas_NodeSelected(object sender, MouseEventArgs e)
         {
-            NodeItem _curear = sender as NodeItem;
-            NodeItem _previous = _curear.Graph.PreviousSelectedNode as NodeItem;
+            NodeItem _current = sender as NodeItem;
+            NodeItem _previous = _current.Graph.PreviousSelectedNode as NodeItem;
             
             // Restores the previously selected node to its disease colour and thin grey outline;
             // with no stateName key the colour is looked up for an empty name.
@@ -265,16 +265,16 @@ namespace GraphDrawer
                 (_previous.Children[0] as Ellipse).StrokeThickness = 1;
             }
 
-            if (_curear != null)
+            if (_current != null)
             {
-                GraphDrawer.GraphProvider.GraphElement a = _curear.Element as GraphDrawer.GraphProvider.GraphElement;
-                PatientDetails _ditails = (this.FindName("ditails") as PatientDetails);
+                GraphDrawer.GraphProvider.GraphElement elem = _current.Element as GraphDrawer.GraphProvider.GraphElement;
+                PatientDetails _details = (this.FindName("ditails") as PatientDetails);
                 // Shows the selected case's key/value pairs in the details panel.
-                _ditails.UpdateDetails(a.Keys);
+                _details.UpdateDetails(elem.Keys);
 
-                (_curear.Children[0] as Ellipse).Fill = new SolidColorBrush(Color.FromArgb(128, 55, 55, 100));
-                (_curear.Children[0] as Ellipse).Stroke = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
-                (_curear.Children[0] as Ellipse).StrokeThickness = 2;
+                (_current.Children[0] as Ellipse).Fill = new SolidColorBrush(Color.FromArgb(128, 55, 55, 100));
+                (_current.Children[0] as Ellipse).Stroke = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0));
+                (_current.Children[0] as Ellipse).StrokeThickness = 2;
             }
         }
         private void LayoutRoot_SizeChanged(object sender, SizeChangedEventArgs e)

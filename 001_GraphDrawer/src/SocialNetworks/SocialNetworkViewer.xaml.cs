@@ -161,9 +161,9 @@ namespace GraphDrawer.SocialNetworks
             // its keys in the details panel.
             if(selectedNode != null)
             {
-                var ds2 = selectedNode.Element as GraphElement;
+                var selectedElement = selectedNode.Element as GraphElement;
                 PatientDetails ditails = Map.FindName("ditails") as PatientDetails;
-                ditails.UpdateDetails(ds2.Keys);
+                ditails.UpdateDetails(selectedElement.Keys);
                 (selectedNode.Children[0] as Ellipse).Fill = new SolidColorBrush(Color.FromArgb(128, 55, 55, 100));
                 (selectedNode.Children[0] as Ellipse).Stroke = new SolidColorBrush(Color.FromArgb(255, 0, 0, 0)); 
                 (selectedNode.Children[0] as Ellipse).StrokeThickness = 2;
@@ -176,7 +176,7 @@ namespace GraphDrawer.SocialNetworks
             // node.
             NodeItem ni = GleeGraphDrawer.CreateNodeCanvas(elem, null);
 
-            gg.Nodes.Add(ni as VisualItem);
+            gg.Nodes.Add(ni);
             
             (gg.Nodes.Last() as NodeItem).Graph = gg;
             gg.Nodes.Last().Element = elem;

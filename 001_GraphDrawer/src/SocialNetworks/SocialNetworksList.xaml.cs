@@ -52,7 +52,7 @@ namespace GraphDrawer.SocialNetworks
         private bool noZoomValueChanged = false;
         bool isContinous = false;
         
-        private EmptyPopUp cb;
+        private EmptyPopUp popUp;
         
         private ImportNetwork import;
         private GenerateNetwork generator;
@@ -180,8 +180,8 @@ namespace GraphDrawer.SocialNetworks
         
         public EmptyPopUp PopUp
         {
-            get { return cb; }
-            set { cb = value; }
+            get { return popUp; }
+            set { popUp = value; }
         }
 
         /// <summary>
@@ -213,7 +213,6 @@ namespace GraphDrawer.SocialNetworks
         {
             g = e.Result;
 
-            var graph = e.Result;
             this.rootCanvas.Children.Clear();
 
             // typeMap has to be assigned before currentlayout is set below, because the setter
@@ -237,8 +236,8 @@ namespace GraphDrawer.SocialNetworks
             // canvas has been measured.
             this.currentlayout.setLayoutAnchor(new System.Windows.Point(rootCanvas.ActualWidth / 2, rootCanvas.ActualHeight / 2));
 
-            currentlayout.Width = (double)this.ActualWidth;
-            currentlayout.Height = (double)this.ActualHeight;
+            currentlayout.Width = this.ActualWidth;
+            currentlayout.Height = this.ActualHeight;
             // Removed before they are added, so a later import does not move the nodes twice per
             // drag.
             this.MouseLeftButtonDown -= new System.Windows.Input.MouseButtonEventHandler(rootCanvas_MouseLeftButtonDown);
@@ -259,8 +258,7 @@ namespace GraphDrawer.SocialNetworks
 
             foreach (GraphElement n in g.Vertices)
             {
-                GraphElement nParam = n;
-                var node = CreateNodeCanvas(nParam, this);
+                var node = CreateNodeCanvas(n, this);
                 node.NodeSelected += new MouseEventHandler(nodeCanvas_NodeSelected);
                 newGraph.Nodes.Add(node);
 
@@ -292,7 +290,7 @@ namespace GraphDrawer.SocialNetworks
                 EdgeItem newEdge = new EdgeItem();
                 newEdge.Target = map[targetGraphElem];
                 newEdge.Source = map[sourceGraphElem];
-                newEdge.Graph = (IGraph)newGraph;
+                newEdge.Graph = newGraph;
 
                 newGraph.Edges.Add(newEdge);
             }
@@ -324,9 +322,9 @@ namespace GraphDrawer.SocialNetworks
             Brush cBrush = new SolidColorBrush(Color.FromArgb(255, 50, 50, 50));
             Brush sgBrush = new SolidColorBrush(Colors.LightGray);
             double diameter = 25;
-            double radius = 25;
+            double width = 25;
 
-            NodeItem canvas = new NodeItem() { Width = radius, Height = diameter };
+            NodeItem canvas = new NodeItem() { Width = width, Height = diameter };
             // This ellipse has to stay the node's first child; nodeCanvas_NodeSelected and
             // BalanceGraph both read it as Children[0].
             Ellipse circle = new Ellipse() { Width = 25, Height = 25, Fill = sgBrush, Stroke = cBrush }; // rysowanie kola
@@ -427,8 +425,7 @@ namespace GraphDrawer.SocialNetworks
             // finds and removes it by the same name.
             if (node.FindName(node.GetHashCode() + "Info") == null)
             {
-                var toolTipInfoCanvas = new Canvas() { Name = node.GetHashCode() + "Info" };
-                var infoCanvas = toolTipInfoCanvas;
+                var infoCanvas = new Canvas() { Name = node.GetHashCode() + "Info" };
                 double diameter = 25;
 
                 string data = "";
@@ -439,8 +436,7 @@ namespace GraphDrawer.SocialNetworks
                 var element = elementFromMap.First();
                 foreach (var param in element.Keys)
                 {
-                    string data1 = data;
-                    data = data1 + "  " + param.Key + " = " + param.Value + "  \n";
+                    data = data + "  " + param.Key + " = " + param.Value + "  \n";
                 }
                 // Removes the final "\n" so the text block has no empty last line.
                 data = data.TrimEnd('\n');
@@ -591,7 +587,7 @@ namespace GraphDrawer.SocialNetworks
                     newEdge.Source = oldItemNewItemMap[source];
                     newEdge.Target = oldItemNewItemMap[target];
 
-                    newEdge.Graph = (IGraph)newGraph;
+                    newEdge.Graph = newGraph;
 
                     newGraph.Edges.Add(newEdge);
                 }
@@ -769,9 +765,7 @@ namespace GraphDrawer.SocialNetworks
             foreach (GraphEdge item in g.Edges)
             {
                 // Source and target are the vertex Ids, matching the node ids written above.
-                string str2 = "<edge id=\"" + i++ + "\" source=\"" + item.Source + "\" target=\"" + item.Target + "\" condition=\"" + sCondition + "\" />" + Environment.NewLine;
-
-                xml += str2;
+                xml += "<edge id=\"" + i++ + "\" source=\"" + item.Source + "\" target=\"" + item.Target + "\" condition=\"" + sCondition + "\" />" + Environment.NewLine;
             }
 
             xml = xml + "  </graph>"  + Environment.NewLine + 
